@@ -1,0 +1,525 @@
+using UnityEngine;
+using System;
+
+public partial class MainGUIScript1280_800 : MonoBehaviour
+{
+    private bool menu2scenebool;
+    private bool ButXposbool;
+    private bool ButYposbool;
+    private bool ButXpos_A1posbool;
+    private bool ButXpos_A2posbool;
+    private bool ButXpos_A3posbool;
+    private bool ButXpos_A4posbool;
+    private bool menu2scenebool_1;
+    private bool ButXposbool_1;
+    private bool ButYposbool_1;
+    private bool ButXpos_A1posbool_1;
+    private bool ButXpos_A2posbool_1;
+    private bool ButXpos_A3posbool_1;
+    private bool ButXpos_A4posbool_1;
+    private GUIMethod currentGUIMethod;
+    private string MonthName;
+    private string SoundModeString;
+    private int JazzMPFINT;
+    private int SoundMode;
+    private int DiskPOP;
+    private int BluetoothPOP;
+    private int SDPOP;
+    private int AVPOP;
+    private int USBPOP;
+    private int RearOffPOP;
+    private int curHour;
+    private int RadioChannal;
+    private int Jazzvalue;
+    private int Jazz_Bass;
+    private int Jazz_Mild;
+    private int Jazz_Treble;
+    private int Jazz_LPF;
+    private int Jazz_HPF;
+    private float CurStationCode;
+    private float OptionTextMove;
+    private float fm1Move;
+    private float JazzPoint;
+    private float JazzPoint_Bass;
+    private float JazzPoint_Mild;
+    private float JazzPoint_Treble;
+    private float JazzPoint_LPF;
+    private float JazzPoint_MPF;
+    private float JazzPoint_HPF;
+    private float Jazz_MPF;
+    private bool BlueBool;
+    private bool GeneralBool;
+    private bool LanguageBool;
+    private bool SoundBool;
+    private bool TimeBool;
+    private bool VideoBool;
+    private bool VolumeBool;
+    private bool EquaDir;
+    private bool SceneOneMenuPOP;
+    private bool SceneTwoMenuPOP;
+    private float TimeBarMove;
+    private float ButXpos;
+    private float ButYPos;
+    private float ButXpos_A1pos;
+    private float ButXpos_A2pos;
+    private float ButXpos_A3pos;
+    private float ButXpos_A4pos;
+    private float TestTime;
+    private float TimeBarMove_1;
+    private float ButXpos_1;
+    private float ButYPos_1;
+    private float ButXpos_A1pos_1;
+    private float ButXpos_A2pos_1;
+    private float ButXpos_A3pos_1;
+    private float ButXpos_A4pos_1;
+    private float ChannalAdjBarPointerScale;
+    private bool settingWall_bool;
+    private float settingwall_uparrow;
+    private float settingwall_Downarrow;
+    public Rect guivalue;
+    public GameObject Tatasong;
+    public GameObject nonoice;
+    private Texture2D BasePlate;
+    private Texture2D TimeBasePlate;
+    private Texture2D RadioToolBar;
+    private Texture2D ChannalAdjBarFM;
+    private Texture2D ChannalAdjBarAM;
+    private Texture2D ChannalAdjBarPointer;
+    private Texture2D RadioStorePlate;
+    private Texture2D RadioEnqPlate;
+    private Texture2D OptionWhitePlate;
+    private Texture2D OptionPlate;
+    private Texture2D JazTexture;
+    private Texture2D LeftTexture;
+    private Texture2D RightTexture;
+    private Texture2D OneTexture;
+    private Texture2D TwoTexture;
+    private Texture2D ThreeTexture;
+    private Texture2D FourTexture;
+    private Texture2D FiveTexture;
+    private Texture2D SixTexture;
+    private Texture2D RadioChannalChangeTexture;
+    private Texture2D StoreTexture;
+    private Texture2D RadioHMTexture;
+    private Texture2D EntrFreqTexture;
+    private Texture2D OptionTexture;
+    private Texture2D EquaBalanceTexture;
+    private Texture2D EquaAdjbaseplate;
+    private Texture2D EquaAdjKnob;
+    private Texture2D EquaBasePlate;
+    private Texture2D EquaTopPlate;
+    private Texture2D EquaAdjKnobHorizental;
+    private Texture2D BlothtoothPlate;
+    private Texture2D LanguagePlate;
+    private Texture2D SoundPlate;
+    private Texture2D TimePlate;
+    private Texture2D VideoPlate;
+    private Texture2D VolumePlate;
+    private Texture2D General_WallpaperPlate;
+    private Texture2D Radio_Baseplate;
+    private Texture2D UpArrowTexture;
+    private Texture2D DownArrowTexture;
+    private Texture2D BlackBGTexture;
+    private Texture2D RedBGTexture;
+    private Texture2D GreenBGTexture;
+    private Texture2D OrangeBGTexture;
+    private Texture2D UserdefinedBGTexture;
+    private Texture2D PageBut2Texture;
+    private Texture2D EquButTexture;
+    private Texture2D DiskButTexture;
+    private Texture2D NavButTexture;
+    private Texture2D RadioButTexture;
+    private Texture2D AVButTexture;
+    private Texture2D USBBut2Texture;
+    private Texture2D HomeButTexture;
+    private Texture2D OFFButTexture;
+    private Texture2D SDBut2Texture;
+    private Texture2D SettingsButTexture;
+    private Texture2D BluetoothButTexture;
+    private Texture2D AVPopupTexture;
+    private Texture2D BluetoothPopupTexture;
+    private Texture2D DiscPopupTexture;
+    private Texture2D RearOffPopupTexture;
+    private Texture2D SDcardPopupTexture;
+    private Texture2D USBPopupTexture;
+    public GUIStyle TimeStyle;
+    public GUIStyle TimeAMStyle;
+    public GUIStyle StationCodeStyle;
+    public GUIStyle StationCodeMain;
+    public GUIStyle PageBut2Style;
+    public GUIStyle EquButStyle;
+    public GUIStyle DiskButStyle;
+    public GUIStyle NavButStyle;
+    public GUIStyle RadioButStyle;
+    public GUIStyle AVButStyle;
+    public GUIStyle USBButStyle;
+    public GUIStyle HomeButStyle;
+    public GUIStyle OFFButStyle;
+    public GUIStyle SettingsButStyle;
+    public GUIStyle BlueToothButStyle;
+    public GUIStyle SDButStyle;
+    public GUIStyle ClosePopUpStyle;
+    public GUIStyle JazzBut2Style;
+    public GUIStyle LeftButStyle;
+    public GUIStyle RightButStyle;
+    public GUIStyle RadioHMBut2Style;
+    public GUIStyle OptionButStyle;
+    public GUIStyle StoreButStyle;
+    public GUIStyle RadioChannalChangeStyle;
+    public GUIStyle EntrFreqButStyle;
+    public GUIStyle StoreCancelStyle;
+    public GUIStyle FirstButStyle;
+    public GUIStyle SecondButStyle;
+    public GUIStyle ThreeButStyle;
+    public GUIStyle FourButStyle;
+    public GUIStyle FiveButStyel;
+    public GUIStyle SixButStyle;
+    public GUIStyle EqualizerHmStyle;
+    public GUIStyle AudioSetStyle;
+    public GUIStyle AudioFrequencysetStyle;
+    public GUIStyle PlusSignStyle;
+    public GUIStyle MinusStyle;
+    public GUIStyle ArrowLeftStyle;
+    public GUIStyle ArrowRightStyle;
+    public GUIStyle ArrowTopStyle;
+    public GUIStyle ArrowBottomStyle;
+    public GUIStyle ResetStyle;
+    private string SelectBg;
+    private bool NoiseBOOL;
+    private bool walloption;
+    private bool Blackbool;
+    private bool Redbool;
+    private bool Greenbool;
+    private bool Orangebool;
+    private bool Userdeniedbool;
+    private int butvalue;
+
+    public MainGUIScript1280_800 ()
+    {
+        this.guivalue = new Rect( 200f, 200f, 549f, 236f );
+        this.SelectBg = string.Empty;
+    }
+
+    private void BottomTimeBarMove ()
+    {
+        if (this.TimeBarMove > 0f && this.menu2scenebool)
+        {
+            this.TimeBarMove -= 3f;
+        }
+        if (this.TimeBarMove < 100f && !this.menu2scenebool)
+        {
+            this.TimeBarMove += 3f;
+        }
+    }
+
+    private void ButXposMove ()
+    {
+        if (this.ButXpos < 0f && this.ButXposbool)
+        {
+            this.ButXpos += 3f;
+        }
+        if (this.ButXpos > -200f && !this.ButXposbool)
+        {
+            this.ButXpos -= 3f;
+        }
+    }
+
+    private void ButXposMove_A1Move ()
+    {
+        if (this.ButXpos_A1pos < 0f && this.ButXpos_A1posbool)
+        {
+            this.ButXpos_A1pos += 3f;
+        }
+        if (this.ButXpos_A1pos > -200f && !this.ButXpos_A1posbool)
+        {
+            this.ButXpos_A1pos -= 3f;
+        }
+    }
+
+    private void ButXposMove_A2Move ()
+    {
+        if (this.ButXpos_A2pos > -200f && !this.ButXpos_A2posbool)
+        {
+            this.ButXpos_A2pos -= 3f;
+        }
+    }
+
+    private void ButXposMove_A3Move ()
+    {
+        if (this.ButXpos_A3pos < 200f && !this.ButXpos_A3posbool)
+        {
+            this.ButXpos_A3pos += 3f;
+        }
+        if (this.ButXpos_A3pos > 0f && this.ButXpos_A3posbool)
+        {
+            this.ButXpos_A3pos -= 3f;
+        }
+    }
+
+    private void ButXposMove_A4Move ()
+    {
+        if (this.ButXpos_A4pos < 200f && !this.ButXpos_A4posbool)
+        {
+            this.ButXpos_A4pos += 3f;
+        }
+        if (this.ButXpos_A4pos > 0f && this.ButXpos_A4posbool)
+        {
+            this.ButXpos_A4pos -= 3f;
+        }
+    }
+
+    private void BottomTimeBarMove_1 ()
+    {
+        if (this.TimeBarMove_1 > 0f && this.menu2scenebool_1)
+        {
+            this.TimeBarMove_1 -= 3f;
+        }
+        if (this.TimeBarMove_1 < 100f && !this.menu2scenebool_1)
+        {
+            this.TimeBarMove_1 += 3f;
+        }
+    }
+
+    private void ButXposMove_1 ()
+    {
+        if (this.ButXpos_1 < 0f && this.ButXposbool_1)
+        {
+            this.ButXpos_1 += 3f;
+        }
+        if (this.ButXpos_1 > -200f && !this.ButXposbool_1)
+        {
+            this.ButXpos_1 -= 3f;
+        }
+    }
+
+    private void ButXposMove_A1Move_1 ()
+    {
+        if (this.ButXpos_A1pos_1 < 0f && this.ButXpos_A1posbool_1)
+        {
+            this.ButXpos_A1pos_1 += 3f;
+        }
+        if (this.ButXpos_A1pos_1 > -200f && !this.ButXpos_A1posbool_1)
+        {
+            this.ButXpos_A1pos_1 -= 3f;
+        }
+    }
+
+    private void ButXposMove_A2Move_1 ()
+    {
+        if (this.ButXpos_A2pos_1 > -200f && !this.ButXpos_A2posbool_1)
+        {
+            this.ButXpos_A2pos_1 -= 3f;
+        }
+        if (this.ButXpos_A2pos_1 < 0f && this.ButXpos_A2posbool_1)
+        {
+            this.ButXpos_A2pos_1 += 3f;
+        }
+    }
+
+    private void ButXposMove_A3Move_1 ()
+    {
+        if (this.ButXpos_A3pos_1 < 200f && !this.ButXpos_A3posbool_1)
+        {
+            this.ButXpos_A3pos_1 += 3f;
+        }
+        if (this.ButXpos_A3pos_1 > 0f && this.ButXpos_A3posbool_1)
+        {
+            this.ButXpos_A3pos_1 -= 3f;
+        }
+    }
+
+    private void ButXposMove_A4Move_1 ()
+    {
+        if (this.ButXpos_A4pos_1 < 200f && !this.ButXpos_A4posbool_1)
+        {
+            this.ButXpos_A4pos_1 += 3f;
+        }
+        if (this.ButXpos_A4pos_1 > 0f && this.ButXpos_A4posbool_1)
+        {
+            this.ButXpos_A4pos_1 -= 3f;
+        }
+    }
+
+    private void ButYposMove ()
+    {
+        if (this.ButYPos < 200f && !this.ButYposbool)
+        {
+            this.ButYPos += 3f;
+        }
+        if (this.ButYPos > 0f && this.ButYposbool)
+        {
+            this.ButYPos -= 3f;
+        }
+    }
+
+    private void ButYposMove_1 ()
+    {
+        if (this.ButYPos_1 < 200f && !this.ButYposbool_1)
+        {
+            this.ButYPos_1 += 3f;
+        }
+        if (this.ButYPos_1 > 0f && this.ButYposbool_1)
+        {
+            this.ButYPos_1 -= 3f;
+        }
+    }
+
+    private void TestTimeCondition ()
+    {
+        if (this.TestTime < 4f)
+        {
+            this.TestTime += 1f;
+        }
+    }
+
+    private void EffectOfScene2 ()
+    {
+        GUI.DrawTexture( new Rect( 0f, 0f, (float) Screen.width, (float) Screen.height ), this.BasePlate );
+        if (GUI.Button( new Rect( 1152f, (float) Screen.height / 1.1035f, 59f, 59f ), string.Empty, this.ClosePopUpStyle ))
+        {
+            Application.LoadLevel( PlayerPrefs.GetString( "loadedLevel" ) );
+        }
+        GUI.BeginGroup( new Rect( 252f, (float) Screen.height / 4.37f, 890f, (float) Screen.height / 1.578f ) );
+        if (!this.ButXposbool)
+        {
+            GUI.DrawTexture( new Rect( 10f + this.ButXpos, (float) Screen.height / 26.6667f, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.DiskButTexture );
+            GUI.DrawTexture( new Rect( 10f + this.ButXpos, (float) Screen.height / 3.809f, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.RadioButTexture );
+            if (this.ButXpos < -200f)
+            {
+                this.ButXposbool = true;
+            }
+        }
+        if (this.ButXposbool)
+        {
+            GUI.DrawTexture( new Rect( 10f + this.ButXpos, (float) Screen.height / 26.6667f, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.DiskButTexture );
+            if (this.ButXpos > 0f)
+            {
+                this.ButXposbool = false;
+            }
+        }
+        if (!this.ButXpos_A1posbool)
+        {
+            GUI.DrawTexture( new Rect( 236f + this.ButXpos_A1pos, ((float) Screen.height / 26.6667f) + this.ButXpos_A1pos, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.BluetoothButTexture );
+            if (this.ButXpos_A1pos < -200f)
+            {
+                this.ButXpos_A1posbool = true;
+            }
+        }
+        if (this.ButXpos_A1posbool)
+        {
+            GUI.DrawTexture( new Rect( 236f + this.ButXpos_A1pos, ((float) Screen.height / 26.6667f) + this.ButXpos_A1pos, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.OFFButTexture );
+            if (this.ButXpos_A1pos > 0f)
+            {
+                this.ButXpos_A1posbool = false;
+            }
+        }
+        if (!this.ButXpos_A2posbool)
+        {
+            GUI.DrawTexture( new Rect( 236f + this.ButXpos_A2pos, ((float) Screen.height / 3.809f) - this.ButXpos_A2pos, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.AVButTexture );
+            if (this.ButXpos_A2pos < -200f)
+            {
+                this.ButXpos_A2posbool = true;
+            }
+        }
+        if (!this.ButXpos_A3posbool)
+        {
+            GUI.DrawTexture( new Rect( 460f + this.ButXpos_A3pos, ((float) Screen.height / 20f) - this.ButXpos_A3pos, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.SDBut2Texture );
+            if (this.ButXpos_A3pos > 200f)
+            {
+                this.ButXpos_A3posbool = true;
+            }
+        }
+        if (this.ButXpos_A3posbool)
+        {
+            GUI.DrawTexture( new Rect( 460f + this.ButXpos_A3pos, ((float) Screen.height / 20f) - this.ButXpos_A3pos, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.USBBut2Texture );
+            if (this.ButXpos_A3pos < 0f)
+            {
+                this.ButXpos_A3posbool = false;
+            }
+        }
+        if (!this.ButXpos_A4posbool)
+        {
+            GUI.DrawTexture( new Rect( 460f + this.ButXpos_A4pos, ((float) Screen.height / 3.809f) + this.ButXpos_A4pos, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.NavButTexture );
+            if (this.ButXpos_A4pos > 200f)
+            {
+                this.ButXpos_A4posbool = true;
+            }
+        }
+        if (this.ButXpos_A4posbool)
+        {
+            GUI.DrawTexture( new Rect( 460f + this.ButXpos_A4pos, ((float) Screen.height / 3.63636f) + this.ButXpos_A4pos, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.SDBut2Texture );
+            if (this.ButXpos_A4pos < 0f)
+            {
+                this.ButXpos_A4posbool = false;
+            }
+        }
+        if (!this.ButYposbool)
+        {
+            GUI.DrawTexture( new Rect( 680f + this.ButYPos, (float) Screen.height / 26.6667f, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.SettingsButTexture );
+            GUI.DrawTexture( new Rect( 680f + this.ButYPos, (float) Screen.height / 4.2105f, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.USBBut2Texture );
+            if (this.ButYPos > 200f)
+            {
+                this.ButYposbool = true;
+            }
+        }
+        if (this.ButYposbool)
+        {
+            GUI.DrawTexture( new Rect( 680f + this.ButYPos, (float) Screen.height / 20f, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.AVButTexture );
+            if (this.ButYPos < 0f)
+            {
+                this.ButYposbool = false;
+            }
+        }
+        if (this.TestTime == 3f)
+        {
+            this.currentGUIMethod = new GUIMethod( this.SceneTwoMenu );
+        }
+        GUI.EndGroup();
+        GUI.BeginGroup( new Rect( 252f, (float) Screen.height / 1.32231f, 890f, (float) Screen.height / 8.88889f ) );
+        if (!this.menu2scenebool)
+        {
+            GUI.DrawTexture( new Rect( 13f, 0f + this.TimeBarMove, (float) Screen.width / 7.3143f, (float) Screen.height / 8.72728f ), this.PageBut2Texture );
+            GUI.DrawTexture( new Rect( 169f, 0f + this.TimeBarMove, (float) Screen.width / 2.327272f, (float) Screen.height / 8.72728f ), this.TimeBasePlate );
+            GUI.DrawTexture( new Rect( 705f, 0f + this.TimeBarMove, (float) Screen.width / 7.3143f, (float) Screen.height / 8.72728f ), this.EquButTexture );
+            if (DateTime.Now.Millisecond < 500)
+            {
+                GUI.Label( new Rect( 608f, 10f + this.TimeBarMove, 10f, (float) Screen.height / 15.36f ), ":", this.TimeStyle );
+            }
+            GUI.Label( new Rect( 181f, (Screen.height / 80) + this.TimeBarMove, 80f, 50f ), this.MonthName, this.TimeStyle );
+            GUI.Label( new Rect( 270f, (Screen.height / 80) + this.TimeBarMove, 28f, (float) Screen.height / 15.36f ), DateTime.Now.Day.ToString(), this.TimeStyle );
+            GUI.Label( new Rect( 301f, (Screen.height / 80) + this.TimeBarMove, 10f, (float) Screen.height / 15.36f ), ",", this.TimeStyle );
+            GUI.Label( new Rect( 316f, (Screen.height / 80) + this.TimeBarMove, 80f, (float) Screen.height / 15.36f ), DateTime.Now.Year.ToString(), this.TimeStyle );
+            GUI.Label( new Rect( 411f, (Screen.height / 80) + this.TimeBarMove, 140f, (float) Screen.height / 15.36f ), DateTime.Now.DayOfWeek.ToString(), this.TimeStyle );
+            GUI.Label( new Rect( 576f, (Screen.height / 80) + this.TimeBarMove, 30f, (float) Screen.height / 15.36f ), this.curHour.ToString( "00" ), this.TimeStyle );
+            GUI.Label( new Rect( 631f, (Screen.height / 80) + this.TimeBarMove, 30f, (float) Screen.height / 15.36f ), DateTime.Now.Minute.ToString( "00" ), this.TimeStyle );
+            GUI.Label( new Rect( 664f, (Screen.height / 32) + this.TimeBarMove, 35f, 30f ), DateTime.Now.ToString( "tt" ), this.TimeAMStyle );
+            if (this.TimeBarMove > 100f)
+            {
+                this.menu2scenebool = true;
+            }
+        }
+        if (this.menu2scenebool)
+        {
+            GUI.DrawTexture( new Rect( 13f, 0f + this.TimeBarMove, (float) Screen.width / 7.3143f, (float) Screen.height / 8.72728f ), this.HomeButTexture );
+            GUI.DrawTexture( new Rect( 169f, 0f + this.TimeBarMove, (float) Screen.width / 2.327272f, (float) Screen.height / 8.72728f ), this.TimeBasePlate );
+            GUI.DrawTexture( new Rect( 705f, 0f + this.TimeBarMove, (float) Screen.width / 7.3143f, (float) Screen.height / 8.72728f ), this.EquButTexture );
+            if (DateTime.Now.Millisecond < 500)
+            {
+                GUI.Label( new Rect( 608f, 10f + this.TimeBarMove, 10f, (float) Screen.height / 15.36f ), ":", this.TimeStyle );
+            }
+            GUI.Label( new Rect( 181f, (Screen.height / 80) + this.TimeBarMove, 80f, 50f ), this.MonthName, this.TimeStyle );
+            GUI.Label( new Rect( 270f, (Screen.height / 80) + this.TimeBarMove, 28f, (float) Screen.height / 15.36f ), DateTime.Now.Day.ToString(), this.TimeStyle );
+            GUI.Label( new Rect( 301f, (Screen.height / 80) + this.TimeBarMove, 10f, (float) Screen.height / 15.36f ), ",", this.TimeStyle );
+            GUI.Label( new Rect( 316f, (Screen.height / 80) + this.TimeBarMove, 80f, (float) Screen.height / 15.36f ), DateTime.Now.Year.ToString(), this.TimeStyle );
+            GUI.Label( new Rect( 411f, (Screen.height / 80) + this.TimeBarMove, 140f, (float) Screen.height / 15.36f ), DateTime.Now.DayOfWeek.ToString(), this.TimeStyle );
+            GUI.Label( new Rect( 576f, (Screen.height / 80) + this.TimeBarMove, 30f, (float) Screen.height / 15.36f ), this.curHour.ToString( "00" ), this.TimeStyle );
+            GUI.Label( new Rect( 631f, (Screen.height / 80) + this.TimeBarMove, 30f, (float) Screen.height / 15.36f ), DateTime.Now.Minute.ToString( "00" ), this.TimeStyle );
+            GUI.Label( new Rect( 664f, (Screen.height / 32) + this.TimeBarMove, 35f, 30f ), DateTime.Now.ToString( "tt" ), this.TimeAMStyle );
+            if (this.TimeBarMove < 0f)
+            {
+                this.menu2scenebool = false;
+            }
+        }
+        GUI.EndGroup();
+    }
+}

@@ -1,0 +1,343 @@
+public partial class MainGUIScript1280_800 : UnityEngine.MonoBehaviour {
+
+	// Effect of scene 1
+	void EffectOfScene1(){
+		// for the open in 0 to 3 seconds
+		UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0, 0, UnityEngine.Screen.width, UnityEngine.Screen.height), BasePlate);
+		
+		// Close Button
+		if (UnityEngine.GUI.Button (new UnityEngine.Rect(1152,UnityEngine.Screen.height/1.1035f,59,59), "", ClosePopUpStyle)){
+			UnityEngine.Application.LoadLevel (UnityEngine.PlayerPrefs.GetString ("loadedLevel"));
+		}
+		// center three buttons
+		UnityEngine.GUI.BeginGroup (new UnityEngine.Rect (252,UnityEngine.Screen.height/4.37f,890,UnityEngine.Screen.height/1.578f)); // 0 - back plate
+		if(ButXposbool_1==false){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (10+ButXpos_1,UnityEngine.Screen.height/26.6667f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), DiskButTexture);
+			if(ButXpos_1<-200){
+				ButXposbool_1=true;				
+			}
+		}
+		if(ButXposbool_1==true){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (10+ButXpos_1,UnityEngine.Screen.height/26.6667f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), DiskButTexture);
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (10+ButXpos_1,UnityEngine.Screen.height/3.4782f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), RadioButTexture);	
+			if(ButXpos_1>0){
+				ButXposbool_1=false;				
+			}
+		}
+		
+		if(ButXpos_A1posbool_1==false){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (236+ButXpos_A1pos_1,UnityEngine.Screen.height/26.6667f+ButXpos_A1pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), OFFButTexture);
+			if(ButXpos_A1pos_1<-200){
+				ButXpos_A1posbool_1=true;				
+			}
+		}
+		if(ButXpos_A1posbool_1==true){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (236+ButXpos_A1pos_1,UnityEngine.Screen.height/26.6667f+ButXpos_A1pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), BluetoothButTexture);
+			if(ButXpos_A1pos_1>0){
+				ButXpos_A1posbool_1=false;				
+			}
+		}
+		
+		
+		if(ButXpos_A2posbool_1==false){
+			if(ButXpos_A2pos_1<-200){
+				ButXpos_A2posbool_1=true;				
+			}
+		}
+		if(ButXpos_A2posbool_1==true){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (236+ButXpos_A2pos_1,UnityEngine.Screen.height/3.4782f-ButXpos_A2pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), AVButTexture);
+			if(ButXpos_A2pos_1>0){
+				ButXpos_A2posbool_1=false;				
+			}
+		}
+		
+		if(ButXpos_A3posbool_1==false){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (460+ButXpos_A3pos_1,UnityEngine.Screen.height/20f-ButXpos_A3pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), USBBut2Texture);
+			if(ButXpos_A3pos_1>200){
+				ButXpos_A3posbool_1=true;				
+			}
+		}
+		if(ButXpos_A3posbool_1==true){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (460+ButXpos_A3pos_1,UnityEngine.Screen.height/26.6667f-ButXpos_A3pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), SDBut2Texture);
+			if(ButXpos_A3pos_1<0){
+				ButXpos_A3posbool_1=false;				
+			}
+		}
+		
+		if(ButXpos_A4posbool_1==false){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (460+ButXpos_A4pos_1,UnityEngine.Screen.height/3.81f+ButXpos_A4pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), SDBut2Texture);
+			if(ButXpos_A4pos_1>200){
+				ButXpos_A4posbool_1=true;				
+			}
+		}
+		if(ButXpos_A4posbool_1==true){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (460+ButXpos_A4pos_1,UnityEngine.Screen.height/3.4782f+ButXpos_A4pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), NavButTexture);
+			if(ButXpos_A4pos_1<0){
+				ButXpos_A4posbool_1=false;				
+			}
+		}	
+		
+		if(ButYposbool_1==false){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (680+ButYPos_1,UnityEngine.Screen.height/26.6667f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), AVButTexture);
+			if(ButYPos_1>200){
+				ButYposbool_1=true;				
+			}
+		}
+		if(ButYposbool_1==true){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (680+ButYPos_1,UnityEngine.Screen.height/26.6667f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), SettingsButTexture);
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (680+ButYPos_1,UnityEngine.Screen.height/3.4782f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), USBBut2Texture);	
+			if(ButYPos_1<0){
+				ButYposbool_1=false;				
+			}
+		}
+		
+		if (TestTime == 3){
+			currentGUIMethod = MainMenu;
+		}
+		UnityEngine.GUI.EndGroup ();	
+		// End
+
+		// down time bar Start
+		UnityEngine.GUI.BeginGroup (new UnityEngine.Rect (252,UnityEngine.Screen.height/1.32231f,890,UnityEngine.Screen.height/8.88889f)); // 1 - time bar
+		// Normal Time Bar
+		if(menu2scenebool_1 == false){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (13,0 + TimeBarMove_1,UnityEngine.Screen.width/7.3143f,UnityEngine.Screen.height/8.72728f), HomeButTexture);
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (169,0 + TimeBarMove_1,UnityEngine.Screen.width/2.327272f,UnityEngine.Screen.height/8.72728f), TimeBasePlate);
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (705,0 + TimeBarMove_1,UnityEngine.Screen.width/7.3143f,UnityEngine.Screen.height/8.72728f), EquButTexture);	
+			if(System.DateTime.Now.Millisecond <500){
+				UnityEngine.GUI.Label(new UnityEngine.Rect (608,10+ TimeBarMove_1,10,UnityEngine.Screen.height/15.36f), ":", TimeStyle);
+			}
+			UnityEngine.GUI.Label (new UnityEngine.Rect (181, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 80,50), MonthName, TimeStyle);
+			UnityEngine.GUI.Label (new UnityEngine.Rect (270, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 28,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Day.ToString(), TimeStyle);
+			UnityEngine.GUI.Label (new UnityEngine.Rect (301, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 10,UnityEngine.Screen.height/15.36f), ",", TimeStyle);
+			UnityEngine.GUI.Label (new UnityEngine.Rect (316, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 80,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Year.ToString(), TimeStyle);
+			UnityEngine.GUI.Label (new UnityEngine.Rect (411, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 140,UnityEngine.Screen.height/15.36f), System.DateTime.Now.DayOfWeek.ToString(), TimeStyle);
+
+			UnityEngine.GUI.Label (new UnityEngine.Rect (576, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 30,UnityEngine.Screen.height/15.36f), curHour.ToString("00"), TimeStyle);
+			UnityEngine.GUI.Label (new UnityEngine.Rect (631, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 30,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Minute.ToString("00"), TimeStyle);
+			UnityEngine.GUI.Label (new UnityEngine.Rect (664, (UnityEngine.Screen.height/32f) + TimeBarMove_1, 35,30), System.DateTime.Now.ToString("tt"), TimeAMStyle);
+			if(TimeBarMove_1 > 100){
+				menu2scenebool_1 = true;
+			}
+		}
+		// Next Page Time Bar
+		if(menu2scenebool_1 == true){			
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (13,0 + TimeBarMove_1,UnityEngine.Screen.width/7.3143f,UnityEngine.Screen.height/8.72728f), PageBut2Texture);
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (169,0 + TimeBarMove_1,UnityEngine.Screen.width/2.327272f,UnityEngine.Screen.height/8.72728f), TimeBasePlate);
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (705,0 + TimeBarMove_1,UnityEngine.Screen.width/7.3143f,UnityEngine.Screen.height/8.72728f), EquButTexture);	
+			if(System.DateTime.Now.Millisecond <500){
+				UnityEngine.GUI.Label(new UnityEngine.Rect (608,10+ TimeBarMove_1,10,UnityEngine.Screen.height/15.36f), ":", TimeStyle);
+			}
+			UnityEngine.GUI.Label (new UnityEngine.Rect (181, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 80,50), MonthName, TimeStyle);
+			UnityEngine.GUI.Label (new UnityEngine.Rect (270, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 28,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Day.ToString(), TimeStyle);
+			UnityEngine.GUI.Label (new UnityEngine.Rect (301, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 10,UnityEngine.Screen.height/15.36f), ",", TimeStyle);
+			UnityEngine.GUI.Label (new UnityEngine.Rect (316, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 80,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Year.ToString(), TimeStyle);
+			UnityEngine.GUI.Label (new UnityEngine.Rect (411, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 140,UnityEngine.Screen.height/15.36f), System.DateTime.Now.DayOfWeek.ToString(), TimeStyle);
+
+			UnityEngine.GUI.Label (new UnityEngine.Rect (576, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 30,UnityEngine.Screen.height/15.36f), curHour.ToString("00"), TimeStyle);
+			UnityEngine.GUI.Label (new UnityEngine.Rect (631, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 30,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Minute.ToString("00"), TimeStyle);
+			UnityEngine.GUI.Label (new UnityEngine.Rect (664, (UnityEngine.Screen.height/32f) + TimeBarMove_1, 35,30), System.DateTime.Now.ToString("tt"), TimeAMStyle);
+			if(TimeBarMove_1 < 0){
+				menu2scenebool_1 = false;
+			}
+		}
+		UnityEngine.GUI.EndGroup ();
+		// End
+	}	
+	
+	// Radio's effect of scene
+	void EffectOfScene_Radio(){		
+		UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0,0,UnityEngine.Screen.width,UnityEngine.Screen.height),BasePlate);		
+		// Close Button
+		if (UnityEngine.GUI.Button (new UnityEngine.Rect(1152,UnityEngine.Screen.height/1.1035f,59,59), "", ClosePopUpStyle)){
+			UnityEngine.Application.LoadLevel (UnityEngine.PlayerPrefs.GetString ("loadedLevel"));
+		}
+		// center three buttons
+		UnityEngine.GUI.BeginGroup (new UnityEngine.Rect (252,UnityEngine.Screen.height/4.37f,890,UnityEngine.Screen.height/1.578f)); // 0 - back plate
+		// end A Button Position
+		if(ButXposbool_1==false){
+			if(ButXpos_1<-100){
+				ButXposbool_1=true;				
+			}
+		}
+		if(ButXposbool_1==true){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (10+ButXpos_1,UnityEngine.Screen.height/26.6667f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), DiskButTexture);
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (10+ButXpos_1,UnityEngine.Screen.height/3.4782f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), RadioButTexture);	
+			if(ButXpos_1>0){
+				ButXposbool_1=false;				
+			}
+		}
+		// end B Button Position
+		if(ButXpos_A1posbool_1==false){
+			if(ButXpos_A1pos_1<-100){
+				ButXpos_A1posbool_1=true;				
+			}
+		}
+		if(ButXpos_A1posbool_1==true){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (236+ButXpos_A1pos_1,UnityEngine.Screen.height/26.6667f+ButXpos_A1pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), BluetoothButTexture);
+			if(ButXpos_A1pos_1>0){
+				ButXpos_A1posbool_1=false;				
+			}
+		}	
+		// end C Button Position
+		if(ButXpos_A2posbool_1==false){
+			if(ButXpos_A2pos_1<-100){
+				ButXpos_A2posbool_1=true;				
+			}
+		}
+		if(ButXpos_A2posbool_1==true){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (236+ButXpos_A2pos_1,UnityEngine.Screen.height/3.4782f-ButXpos_A2pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), AVButTexture);
+			if(ButXpos_A2pos_1>0){
+				ButXpos_A2posbool_1=false;				
+			}
+		}
+		// end E Button Position
+		if(ButXpos_A3posbool_1==false){
+			if(ButXpos_A3pos_1>100){
+				ButXpos_A3posbool_1=true;				
+			}
+		}
+		if(ButXpos_A3posbool_1==true){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (460+ButXpos_A3pos_1,UnityEngine.Screen.height/26.6667f-ButXpos_A3pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), SDBut2Texture);
+			if(ButXpos_A3pos_1<0){
+				ButXpos_A3posbool_1=false;				
+			}
+		}
+		// end F Button Position
+		if(ButXpos_A4posbool_1==false){
+			if(ButXpos_A4pos_1>100){
+				ButXpos_A4posbool_1=true;				
+			}
+		}
+		if(ButXpos_A4posbool_1==true){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (460+ButXpos_A4pos_1,UnityEngine.Screen.height/3.4782f+ButXpos_A4pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), NavButTexture);
+			if(ButXpos_A4pos_1<0){
+				ButXpos_A4posbool_1=false;				
+			}
+		}	
+		// end G Button Position
+		if(ButYposbool_1==false){
+			if(ButYPos_1>100){
+				ButYposbool_1=true;				
+			}
+		}
+		if(ButYposbool_1==true){
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (680+ButYPos_1,UnityEngine.Screen.height/26.6667f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), SettingsButTexture);
+			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (680+ButYPos_1,UnityEngine.Screen.height/3.4782f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), USBBut2Texture);	
+			if(ButYPos_1<0){
+				ButYposbool_1=false;				
+			}
+		}
+		
+		if (TestTime == 3){
+			currentGUIMethod = MainMenu;
+		}
+		UnityEngine.GUI.EndGroup ();	
+		// End
+
+		// down time bar Start
+		UnityEngine.GUI.BeginGroup (new UnityEngine.Rect (252,UnityEngine.Screen.height/1.32231f,890,UnityEngine.Screen.height/8.88889f)); // 1 - time bar
+			// Next Page Time Bar
+			if(menu2scenebool_1 == false){
+				if(TimeBarMove_1 > 50){
+					menu2scenebool_1 = true;
+				}
+			}
+			if(menu2scenebool_1 == true){			
+				UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (13,0 + TimeBarMove_1,UnityEngine.Screen.width/7.3143f,UnityEngine.Screen.height/8.72728f), PageBut2Texture);
+				UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (169,0 + TimeBarMove_1,UnityEngine.Screen.width/2.327272f,UnityEngine.Screen.height/8.72728f), TimeBasePlate);
+				UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (705,0 + TimeBarMove_1,UnityEngine.Screen.width/7.3143f,UnityEngine.Screen.height/8.72728f), EquButTexture);	
+				if(System.DateTime.Now.Millisecond <500){
+					UnityEngine.GUI.Label(new UnityEngine.Rect (608,10+ TimeBarMove_1,10,UnityEngine.Screen.height/15.36f), ":", TimeStyle);
+				}
+				UnityEngine.GUI.Label (new UnityEngine.Rect (181, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 80,50), MonthName, TimeStyle);
+				UnityEngine.GUI.Label (new UnityEngine.Rect (270, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 28,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Day.ToString(), TimeStyle);
+				UnityEngine.GUI.Label (new UnityEngine.Rect (301, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 10,UnityEngine.Screen.height/15.36f), ",", TimeStyle);
+				UnityEngine.GUI.Label (new UnityEngine.Rect (316, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 80,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Year.ToString(), TimeStyle);
+				UnityEngine.GUI.Label (new UnityEngine.Rect (411, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 140,UnityEngine.Screen.height/15.36f), System.DateTime.Now.DayOfWeek.ToString(), TimeStyle);
+				
+				UnityEngine.GUI.Label (new UnityEngine.Rect (576, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 30,UnityEngine.Screen.height/15.36f), curHour.ToString("00"), TimeStyle);
+				UnityEngine.GUI.Label (new UnityEngine.Rect (631, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 30,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Minute.ToString("00"), TimeStyle);
+				UnityEngine.GUI.Label (new UnityEngine.Rect (664, (UnityEngine.Screen.height/32f) + TimeBarMove_1, 35,30), System.DateTime.Now.ToString("tt"), TimeAMStyle);
+				if(TimeBarMove_1 < 0){
+					menu2scenebool_1 = false;
+				}
+			}
+		UnityEngine.GUI.EndGroup ();
+		// End
+	}
+	
+	//Audio JAZZ Menu
+	void JazzMenuAudio(){
+		// Common Function for JAZZ_AUDIO_FRQ and JAZZ_MENU
+		CommonFunctionJAFandJMA ();			
+		// Audio Balance 
+		UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (568,UnityEngine.Screen.height/2.174f,208,188), EquaBalanceTexture);
+		
+		// Adjustvalue
+		UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(1020,UnityEngine.Screen.height/2.2f,53,169), EquaAdjbaseplate);
+		UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(1010,JazzPoint,76,27), EquaAdjKnob);		
+		// Top Label
+		UnityEngine.GUI.Label (new UnityEngine.Rect (546,UnityEngine.Screen.height/3.1f,250,50), "Fader:0 Balance: 0", TimeAMStyle);
+		UnityEngine.GUI.Button(new UnityEngine.Rect(639,UnityEngine.Screen.height/2.7027f,72,72),"", ArrowTopStyle);
+		UnityEngine.GUI.Button(new UnityEngine.Rect(639,UnityEngine.Screen.height/1.44145f,72,72),"", ArrowBottomStyle);
+		UnityEngine.GUI.Button(new UnityEngine.Rect(496,UnityEngine.Screen.height/1.8826f,72,72),"", ArrowLeftStyle);
+		UnityEngine.GUI.Button(new UnityEngine.Rect(772,UnityEngine.Screen.height/1.8826f,72,72),"", ArrowRightStyle);
+		// Mid Label for adjust value
+		UnityEngine.GUI.Label (new UnityEngine.Rect (993,UnityEngine.Screen.height/3.042f,100,50), "sub", TimeAMStyle);
+		// Plus and Minus Buttons
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(1008,UnityEngine.Screen.height/2.67f,76,76),"", PlusSignStyle)){
+			if(Jazzvalue<24){
+				Jazzvalue = Jazzvalue+1;
+				JazzPoint = JazzPoint - 2.95f;
+				UnityEngine.Debug.Log(Jazzvalue.ToString());		
+			}
+		}		
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(1010,UnityEngine.Screen.height/1.5385f,76,76),"", MinusStyle)){
+			if(Jazzvalue>-24){
+				Jazzvalue = Jazzvalue-1;
+				JazzPoint = JazzPoint + 2.95f;	
+			}
+		}		
+		if(Jazzvalue > 0 ){
+			UnityEngine.GUI.Label (new UnityEngine.Rect (1016,UnityEngine.Screen.height/1.377f,60,50), "+"+Jazzvalue.ToString(), TimeAMStyle);
+		}
+		else{
+			UnityEngine.GUI.Label (new UnityEngine.Rect (1016,UnityEngine.Screen.height/1.377f,60,50), Jazzvalue.ToString(), TimeAMStyle);
+		}		
+	}
+	// Common Function for JAZZ_AUDIO_FRQ and JAZZ_MENU
+	void CommonFunctionJAFandJMA (){		
+		// Effect
+		UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0,0,UnityEngine.Screen.width,UnityEngine.Screen.height), EquaBasePlate);
+		// relative to showing the value of audio and fm
+		UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(254,UnityEngine.Screen.height/4f,887,59), EquaTopPlate);	
+		// go back to fm radio
+		if (UnityEngine.GUI.Button (new UnityEngine.Rect(340,UnityEngine.Screen.height/4f,190,56), "", EqualizerHmStyle)){
+			// jazz audio frequency and menu
+			if(EquaDir){
+				currentGUIMethod = RadioFirstFM1Menu;
+				RadioChannal = 1; // FM1
+				Tatasong.active = true; // voice and must active button
+				// status of method call
+				CurStationCode = 90.2f;				
+				EquaDir = false;
+			}
+			else {
+				CommonStoreCancelMennu ();
+			}
+		}
+		// audio setting button  Jazz Audio Set
+		if(UnityEngine.GUI.Button(new UnityEngine.Rect(272,UnityEngine.Screen.height/2.878f,100,100),"", AudioFrequencysetStyle)){
+			currentGUIMethod = JazzAudioFrequencySet;
+		}
+		// Button Jazz Audio 
+		if(UnityEngine.GUI.Button(new UnityEngine.Rect(272,UnityEngine.Screen.height/2.046f,100,100),"", AudioSetStyle)){
+			currentGUIMethod = JazzMenuAudio;
+		}
+		// Close Button 
+		if (UnityEngine.GUI.Button (new UnityEngine.Rect(1152,UnityEngine.Screen.height/1.1035f,59,59), "", ClosePopUpStyle)){
+			UnityEngine.Application.LoadLevel (UnityEngine.PlayerPrefs.GetString ("loadedLevel"));
+		}
+	}	
+}
