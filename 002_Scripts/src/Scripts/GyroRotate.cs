@@ -4,6 +4,11 @@ using UnityEngine;
 [global::System.Serializable]
 public partial class GyroRotate : MonoBehaviour
 {
+    private bool gyroBool;
+    private Gyroscope gyro;
+    private Quaternion quatMult;
+    private Quaternion quatMap;
+
     public virtual void Awake()
     {
         var parent = transform.parent;

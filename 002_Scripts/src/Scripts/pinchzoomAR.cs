@@ -4,6 +4,10 @@ using UnityEngine;
 [global::System.Serializable]
 public partial class pinchzoomAR : MonoBehaviour
 {
+    public GameObject car;
+    public float scaleFactor;
+    public float maxZoom;
+
     public pinchzoomAR()
     {
         this.scaleFactor = 5;
