@@ -50,7 +50,7 @@ public static class Host
                 Input.gyro.attitude = new Quaternion(F(w[1]), F(w[2]), F(w[3]), F(w[4]));
                 break;
             case "wait":
-                for (var n = (int)Math.Round(F(w[1]) / Engine.Step); n > 0 && !Engine.Quit; n--)
+                for (var n = (int)Math.Round(F(w[1]) * Engine.FramesPerSecond); n > 0 && !Engine.Quit; n--)
                     Engine.Frame();
                 return;
             case "show":
@@ -69,7 +69,9 @@ public static class Host
     {
         Engine.Output("scene " + Application.loadedLevelName);
         foreach (var d in Engine.Drawn)
-            Engine.Output(d.Kind + " " + (d.Kind == "label" ? "\"" + d.Name + "\" " + d.Style : d.Name) + " " + d.Rect);
+            Engine.Output(d.Kind == "label"
+                ? "label \"" + d.Name + "\" " + d.Style.name + (d.Style.normal.background == null ? "" : " " + d.Style.normal.background.name) + " " + d.Rect
+                : d.Kind + " " + d.Name + " " + d.Rect);
         foreach (var o in Engine.Objects)
             Engine.Output("object " + o.name + (o.active ? " active" : " inactive") + " rotation " + o.transform.rotation + " scale " + o.transform.localScale);
         Engine.Output("car paint " + (Scenes.CarPaint.mainTexture == null ? "none" : Scenes.CarPaint.mainTexture.name));

@@ -9,12 +9,13 @@ namespace UnityEngine
 {
     public static class Engine
     {
-        public const float Step = 0.02f;
+        public const int FramesPerSecond = 50;
         public static readonly Dictionary<string, Action> Scenes = new Dictionary<string, Action>();
         public static readonly List<GameObject> Objects = new List<GameObject>();
-        public static readonly List<(string Kind, Rect Rect, string Name, string Style)> Drawn = new List<(string, Rect, string, string)>();
+        public static readonly List<Drawing> Drawn = new List<Drawing>();
         public static Action<string> Output = _ => { };
         public static double Time;
+        static long frames;
         public static bool Quit;
         public static Vector2? Tap;
         public static readonly HashSet<KeyCode> Keys = new HashSet<KeyCode>();
@@ -31,13 +32,13 @@ namespace UnityEngine
 
         public static void Frame()
         {
-            Time += Step;
+            Time = ++frames / (double)FramesPerSecond;
             var behaviours = Objects.Where(o => o.active).SelectMany(o => o.components).OfType<MonoBehaviour>().ToArray();
             foreach (var b in behaviours)
                 Callback(b, "Update");
             foreach (var b in behaviours)
                 foreach (var invoke in b.invokes.ToArray())
-                    for (; invoke.Next <= Time; invoke.Next += invoke.Rate)
+                    for (; invoke.Next <= Time + 1e-9; invoke.Next += invoke.Rate)
                         Call(b, invoke.Method);
             Drawn.Clear();
             foreach (var b in behaviours)

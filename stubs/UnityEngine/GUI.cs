@@ -27,6 +27,10 @@ namespace UnityEngine
         public GUIStyleState normal = new GUIStyleState();
     }
 
+    // What one Button, Label or DrawTexture drew: a button's style name, a label's text (its style drawn
+    // behind it with the style's background) or a texture's name.
+    public record Drawing(string Kind, Rect Rect, string Name, GUIStyle Style);
+
     public static class GUI
     {
         public delegate void WindowFunction(int id);
@@ -74,7 +78,7 @@ namespace UnityEngine
         public static bool Button(Rect position, string text, GUIStyle style)
         {
             var abs = Absolute(position);
-            Engine.Drawn.Add(("button", abs, style == null ? "" : style.name, null));
+            Engine.Drawn.Add(new Drawing("button", abs, style == null ? "" : style.name, null));
             if (Engine.Tap is Vector2 tap && abs.Contains(tap) && groups.Peek().Clip.Contains(tap))
             {
                 Engine.Tap = null;
@@ -90,7 +94,7 @@ namespace UnityEngine
 
         public static void Label(Rect position, string text, GUIStyle style)
         {
-            Engine.Drawn.Add(("label", Absolute(position), text, style == null ? "" : style.name));
+            Engine.Drawn.Add(new Drawing("label", Absolute(position), text, style));
         }
 
         public static void DrawTexture(Rect position, Texture image)
@@ -98,7 +102,7 @@ namespace UnityEngine
             if (image == null)
                 Engine.Output("warning DrawTexture: the texture is null");
             else
-                Engine.Drawn.Add(("texture", Absolute(position), image.name, null));
+                Engine.Drawn.Add(new Drawing("texture", Absolute(position), image.name, null));
         }
     }
 }

@@ -385,6 +385,7 @@ public class MainScreenGUI_copy : MonoBehaviour {
 					if (GUI.Button (new Rect(5 * mainScreenRect.width / 6-Screen.width/13, mainScreenRect.height / 6+20, Screen.width/16, Screen.width/16), string.Empty, btnClose2Style)) {
 								helpLabelStyle.normal.background=(Texture2D)helpPics[0];
 								boolHelp = false;
+								j = 0;
 			}
 
 		
@@ -484,6 +485,7 @@ public class MainScreenGUI_copy : MonoBehaviour {
 					if (GUI.Button (new Rect(12f * mainScreenRect.width / 13, 0, (Screen.width/15), (Screen.width/15)), string.Empty, btnClose2Style)) {
 								specsLabelStyle.normal.background=(Texture2D)specsPics[0];
 								boolSpecs = false;
+								i = 0;
 					}
 		}
 		else if (boolSafetyFrame) {

@@ -999,6 +999,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                 this.RadioChannal = 1;
                 this.Tatasong.active = true;
                 this.CurStationCode = 90.2f;
+                this.EquaDir = false;
             }
             else
             {
@@ -1072,6 +1073,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                 this.RadioChannal = 1;
                 this.Tatasong.active = true;
                 this.CurStationCode = 90.2f;
+                this.EquaDir = false;
             }
             else
             {
@@ -2792,7 +2794,6 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     private void SettingsMenu()
     {
-        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.Radio_Baseplate);
         this.BlothtoothPlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_BluetothPlate") as Texture2D);
         this.LanguagePlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_LanguagePlate") as Texture2D);
         this.SoundPlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_SoundPlate") as Texture2D);
@@ -2801,6 +2802,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         this.VolumePlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_VolumePlate") as Texture2D);
         this.General_WallpaperPlate = (Resources.Load("Textures/Ipad/Settings/TM_SettingGeneral_Baseplate_Androd800") as Texture2D);
         this.Radio_Baseplate = (Resources.Load("Textures/Ipad/Settings/TM_Equi&Setting_Baseplate_Andoid1280") as Texture2D);
+        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.Radio_Baseplate);
         this.UpArrowTexture = (Resources.Load("Textures/Ipad/Settings/TM_WallpaperBG_UpArowButton01_Androd1280") as Texture2D);
         this.DownArrowTexture = (Resources.Load("Textures/Ipad/Settings/TM_WallpaperBG_DownArowButton01_Androd1280") as Texture2D);
         this.BlackBGTexture = (Resources.Load("Textures/Ipad/Settings/TM_WallpaperBG_Black_Andoid1280") as Texture2D);

@@ -7,7 +7,6 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour {
 	//---------------------------------------------
 	private void SettingsMenu()
 	{
-		GUI.DrawTexture(new Rect (0, 0, Screen.width, Screen.height), Radio_Baseplate);
 		
 			BlothtoothPlate = Resources.Load("Textures/Ipad/Settings/TM_Setting_BluetothPlate") as Texture2D;
 			LanguagePlate = Resources.Load("Textures/Ipad/Settings/TM_Setting_LanguagePlate") as Texture2D;
@@ -17,6 +16,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour {
 			VolumePlate = Resources.Load("Textures/Ipad/Settings/TM_Setting_VolumePlate") as Texture2D;
 			General_WallpaperPlate = Resources.Load("Textures/Ipad/Settings/TM_SettingGeneral_Baseplate_Androd1280") as Texture2D;
 			Radio_Baseplate = Resources.Load("Textures/Ipad/Settings/TM_Equi&Setting_Baseplate_Andoid1280") as Texture2D;
+		GUI.DrawTexture(new Rect (0, 0, Screen.width, Screen.height), Radio_Baseplate);
 			UpArrowTexture = Resources.Load("Textures/Ipad/Settings/TM_WallpaperBG_UpArowButton01_Androd1280") as Texture2D;
 			DownArrowTexture = Resources.Load("Textures/Ipad/Settings/TM_WallpaperBG_DownArowButton01_Androd1280") as Texture2D;
 			

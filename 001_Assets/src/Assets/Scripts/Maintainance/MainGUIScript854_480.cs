@@ -998,6 +998,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 				RadioChannal = 1;
 				Tatasong.active = true;
 				CurStationCode = 90.2f;
+				EquaDir = false;
 			}
 			else
 			{
@@ -1063,6 +1064,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 				RadioChannal = 1;
 				Tatasong.active = true;
 				CurStationCode = 90.2f;
+				EquaDir = false;
 			}
 			else
 			{
@@ -2750,7 +2752,6 @@ public class MainGUIScript854_480 : MonoBehaviour
 
 	private void SettingsMenu()
 	{
-		GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), Radio_Baseplate);
 		BlothtoothPlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_BluetothPlate") as Texture2D);
 		LanguagePlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_LanguagePlate") as Texture2D);
 		SoundPlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_SoundPlate") as Texture2D);
@@ -2759,6 +2760,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		VolumePlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_VolumePlate") as Texture2D);
 		General_WallpaperPlate = (Resources.Load("Textures/Ipad/Settings/TM_SettingGeneral_Baseplate_Androd800") as Texture2D);
 		Radio_Baseplate = (Resources.Load("Textures/Ipad/Settings/TM_Equi&Setting_Baseplate_Andoid1280") as Texture2D);
+		GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), Radio_Baseplate);
 		UpArrowTexture = (Resources.Load("Textures/Ipad/Settings/TM_WallpaperBG_UpArowButton01_Androd1280") as Texture2D);
 		DownArrowTexture = (Resources.Load("Textures/Ipad/Settings/TM_WallpaperBG_DownArowButton01_Androd1280") as Texture2D);
 		BlackBGTexture = (Resources.Load("Textures/Ipad/Settings/TM_WallpaperBG_Black_Andoid1280") as Texture2D);
