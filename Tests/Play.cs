@@ -14,6 +14,7 @@ static class Play
     public static void Start(string size = "1024x600")
     {
         MainScreenGUI_copy.boolSafetyFrame = false;
+        Screen.orientation = ScreenOrientation.LandscapeLeft;
         Log.Clear();
         Engine.Output = Log.Add;
         Host.Start(size);

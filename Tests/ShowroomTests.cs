@@ -80,57 +80,39 @@ public class ShowroomTests
         Assert.False(Play.Shows("btnCloseStyle"));
     }
 
-    [Fact]
-    public void HelpPagesTurnAndCloseBackToPageOne()
+    // Help (job 5) and Specs (job 6): their button, the page-turn buttons, the label showing the page.
+    [Theory]
+    [InlineData("btnHelpStyle", "btnNextStyle", "btnPrevStyle", "helpLabelStyle", "help")]
+    [InlineData("btnSpecsStyle", "btnDownStyle", "btnUpStyle", "specsLabelStyle", "specs")]
+    public void PagesTurnAndCloseBackToPageOne(string open, string next, string previous, string page, string pics)
     {
         Play.Showroom();
-        Play.Tap("btnHelpStyle");
-        Play.Tap("btnNextStyle");
-        Play.Tap("btnNextStyle");
-        Assert.Equal("help3", Play.Label("helpLabelStyle").Style.normal.background.name);
-        Play.Tap("btnPrevStyle");
-        Assert.Equal("help2", Play.Label("helpLabelStyle").Style.normal.background.name);
+        Play.Tap(open);
+        Play.Tap(next);
+        Play.Tap(next);
+        Assert.Equal(pics + "3", Play.Label(page).Style.normal.background.name);
+        Play.Tap(previous);
+        Assert.Equal(pics + "2", Play.Label(page).Style.normal.background.name);
         Play.Tap("btnClose2Style");
-        Play.Tap("btnHelpStyle");
-        Assert.Equal("help1", Play.Label("helpLabelStyle").Style.normal.background.name);
-        Play.Tap("btnNextStyle");
-        Assert.Equal("help2", Play.Label("helpLabelStyle").Style.normal.background.name);
+        Assert.DoesNotContain(Engine.Drawn, d => d.Kind == "label" && d.Style.name == page);
+        Play.Tap(open);
+        Assert.Equal(pics + "1", Play.Label(page).Style.normal.background.name);
+        Play.Tap(next);
+        Assert.Equal(pics + "2", Play.Label(page).Style.normal.background.name);
     }
 
-    [Fact]
-    public void HelpAndSpecsOfferNoTurnPastTheirEnds()
+    [Theory]
+    [InlineData("btnHelpStyle", "btnNextStyle", "btnPrevStyle")]
+    [InlineData("btnSpecsStyle", "btnDownStyle", "btnUpStyle")]
+    public void PagesOfferNoTurnPastTheirEnds(string open, string next, string previous)
     {
         Play.Showroom();
-        Play.Tap("btnHelpStyle");
-        Assert.False(Play.Shows("btnPrevStyle"));
-        Play.Tap("btnNextStyle");
-        Play.Tap("btnNextStyle");
-        Assert.False(Play.Shows("btnNextStyle"));
-        Assert.True(Play.Shows("btnPrevStyle"));
-
-        Play.Tap("btnSpecsStyle");
-        Assert.False(Play.Shows("btnUpStyle"));
-        Play.Tap("btnDownStyle");
-        Play.Tap("btnDownStyle");
-        Assert.False(Play.Shows("btnDownStyle"));
-        Assert.True(Play.Shows("btnUpStyle"));
-    }
-
-    [Fact]
-    public void SpecsPagesTurnAndCloseBackToPageOne()
-    {
-        Play.Showroom();
-        Play.Tap("btnSpecsStyle");
-        Play.Tap("btnDownStyle");
-        Play.Tap("btnDownStyle");
-        Assert.Equal("specs3", Play.Label("specsLabelStyle").Style.normal.background.name);
-        Play.Tap("btnUpStyle");
-        Assert.Equal("specs2", Play.Label("specsLabelStyle").Style.normal.background.name);
-        Play.Tap("btnClose2Style");
-        Play.Tap("btnSpecsStyle");
-        Assert.Equal("specs1", Play.Label("specsLabelStyle").Style.normal.background.name);
-        Play.Tap("btnDownStyle");
-        Assert.Equal("specs2", Play.Label("specsLabelStyle").Style.normal.background.name);
+        Play.Tap(open);
+        Assert.False(Play.Shows(previous));
+        Play.Tap(next);
+        Play.Tap(next);
+        Assert.False(Play.Shows(next));
+        Assert.True(Play.Shows(previous));
     }
 
     [Theory]
@@ -175,6 +157,16 @@ public class ShowroomTests
         Assert.Equal("(-0.707, 0, 0, 0.707)", Play.Object("camParent").transform.rotation.ToString());
         Assert.Equal("(-0.5, -0.5, 0.5, -0.5)", Play.Object("Camera").transform.localRotation.ToString());
         Assert.Equal("(0, 0, 0.707, 0.707)", Play.Object("GyroDroid").transform.rotation.ToString());
+    }
+
+    [Fact]
+    public void GyroCorrectionFollowsTheScreenOrientation()
+    {
+        Play.Showroom();
+        Screen.orientation = ScreenOrientation.Portrait;
+        Play.Tap("btnInterior360Style");
+        Play.Do("gyro 0 0 0.7071 0.7071");
+        Assert.Equal("(0.707, 0, 0, 0.707)", Play.Object("Camera").transform.localRotation.ToString());
     }
 
     [Fact]
