@@ -14,8 +14,8 @@ namespace UnityEngine
         public static readonly List<GameObject> Objects = new List<GameObject>();
         public static readonly List<Drawing> Drawn = new List<Drawing>();
         public static Action<string> Output = _ => { };
-        public static double Time;
         static long frames;
+        public static double Time { get { return frames / (double)FramesPerSecond; } }
         public static bool Quit;
         public static Vector2? Tap;
         public static readonly HashSet<KeyCode> Keys = new HashSet<KeyCode>();
@@ -32,7 +32,7 @@ namespace UnityEngine
 
         public static void Frame()
         {
-            Time = ++frames / (double)FramesPerSecond;
+            frames++;
             var behaviours = Objects.Where(o => o.active).SelectMany(o => o.components).OfType<MonoBehaviour>().ToArray();
             foreach (var b in behaviours)
                 Callback(b, "Update");
