@@ -13,7 +13,8 @@ public static class Scenes
         Engine.Scenes["Scene4-ARMode"] = () =>
         {
             var car = new GameObject("Car");
-            car.AddComponent<pinchzoomAR>(p => p.car = car);
+            car.transform.localScale = new Vector3(25, 25, 25);
+            car.AddComponent<pinchzoomAR>(p => { p.car = car; p.maxZoom = 50; });
             Showroom("AR", car);
         };
         Engine.Scenes["Scene"] = HeadUnit;

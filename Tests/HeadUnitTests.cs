@@ -104,6 +104,19 @@ public class HeadUnitTests
         return Play.Label("StationCodeMain").Name;
     }
 
+    static float Needle()
+    {
+        return Engine.Drawn.Single(d => d.Name.EndsWith("ChannelAdjustBarPointer")).Rect.x;
+    }
+
+    // Preset 1 is 90.20: its needle place is where the radio must show 90.20.
+    static void AssertNeedleAtPresetOne()
+    {
+        var needle = Needle();
+        Play.Tap("FirstButStyle");
+        Assert.Equal(Needle(), needle);
+    }
+
     [Theory]
     [MemberData(nameof(Sizes))]
     public void RadioTunesPresetsBandsAndScreens(string size)
@@ -114,10 +127,10 @@ public class HeadUnitTests
         Assert.True(Play.Object("Tatasong").active);
         Play.Tap("FourButStyle");
         Assert.Equal("97.10", Station());
-        var needle = Engine.Drawn.Single(d => d.Name.EndsWith("ChannelAdjustBarPointer")).Rect.x;
+        var needle = Needle();
         Play.Tap("RightButStyle");
         Assert.NotEqual("97.10", Station());
-        Assert.True(Engine.Drawn.Single(d => d.Name.EndsWith("ChannelAdjustBarPointer")).Rect.x > needle);
+        Assert.True(Needle() > needle);
         Assert.True(Play.Object("nonoice").active);
         Assert.False(Play.Object("Tatasong").active);
         Play.Tap("LeftButStyle");
@@ -141,9 +154,14 @@ public class HeadUnitTests
         Assert.Equal("90.20", Station());
         Assert.True(Play.Object("Tatasong").active);
 
+        Play.Tap("RadioChannalChangeStyle");
+        Play.Wait(3);
         Play.Tap("RadioHMBut2Style");
         Play.Wait(4);
         Assert.True(Play.Shows("PageBut2Style"));
+        Play.Tap("RadioButStyle");
+        Assert.Equal("90.20", Station());
+        AssertNeedleAtPresetOne();
     }
 
     [Fact]
@@ -164,6 +182,10 @@ public class HeadUnitTests
     public void EqualiserSetsModesLevelsAndGoesBackWhereItCameFrom(string size)
     {
         Play.HeadUnit(size);
+        Play.Tap("RadioButStyle");
+        Play.Tap("FourButStyle");
+        Play.Tap("RadioHMBut2Style");
+        Play.Wait(4);
         Play.Tap("EquButStyle");
         Assert.Contains("Pop", Play.Labels());
         Play.Tap("ArrowRightStyle");
@@ -185,6 +207,7 @@ public class HeadUnitTests
         Assert.Equal("+23", Play.After("sub"));
         Play.Tap("EqualizerHmStyle");
         Assert.Equal("90.20", Station());
+        AssertNeedleAtPresetOne();
 
         Play.Tap("RadioChannalChangeStyle");
         Play.Wait(3);
@@ -221,6 +244,7 @@ public class HeadUnitTests
         Assert.Contains("Blue Metallic", Play.Labels());
         Assert.DoesNotContain(Play.Log, l => l.StartsWith("warning"));
         var tabs = Play.Buttons("none").Skip(1).Take(7).ToList();
+        var home = Play.Buttons("none")[8];
         var plates = new[] { "TM_Setting_TimePlate", "TM_Setting_SoundPlate", "TM_Setting_LanguagePlate", "TM_Setting_BluetothPlate", "TM_Setting_VideoPlate", "TM_Setting_VolumePlate" };
         for (var n = 0; n < plates.Length; n++)
         {
@@ -231,6 +255,15 @@ public class HeadUnitTests
         Play.Tap("none", 0);
         Play.Wait(1);
         Assert.Contains("User Defined", Play.Labels());
+        Play.Tap(tabs[1]);
+        Play.Tap(tabs[0]);
+        Assert.Contains("Blue Metallic", Play.Labels());
+        Play.Tap("none", 0);
+        Play.Tap(home);
+        Play.Tap("SettingsButStyle");
+        Assert.Contains("Blue Metallic", Play.Labels());
+        Play.Tap("none", 0);
+        Play.Wait(1);
         var red = Engine.Drawn.Single(d => d.Name == "Red Metallic").Rect.y;
         for (var n = 1; n <= 5; n++)
             Play.Tap("none", 0);
@@ -241,7 +274,7 @@ public class HeadUnitTests
         Assert.Contains("TM_WallpaperBG_Red_Andoid1280", Play.Textures());
         Assert.Contains("Red Metallic", Play.Labels());
         Assert.DoesNotContain("User Defined", Play.Labels());
-        Play.Tap("none", 8);
+        Play.Tap(home);
         Assert.True(Play.Shows("PageBut2Style"));
     }
 

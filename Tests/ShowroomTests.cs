@@ -176,6 +176,12 @@ public class ShowroomTests
         Play.Do("touch 500 300 10 0");
         Assert.Equal("(0, -0.087, 0, 0.996)", Play.Object("Car").transform.rotation.ToString());
         Play.Do("touch 400 300 -10 0 600 300 10 0");
+        Assert.Equal("(29, 29, 29)", Play.Object("Car").transform.localScale.ToString());
+        for (var n = 0; n < 10; n++)
+            Play.Do("touch 400 300 -10 0 600 300 10 0");
+        Assert.Equal("(50, 50, 50)", Play.Object("Car").transform.localScale.ToString());
+        for (var n = 0; n < 10; n++)
+            Play.Do("touch 400 300 10 0 600 300 -10 0");
         Assert.Equal("(25, 25, 25)", Play.Object("Car").transform.localScale.ToString());
     }
 }

@@ -321,6 +321,7 @@ public partial class MainGUIScript1280_800 : UnityEngine.MonoBehaviour {
 				Tatasong.active = true; // voice and must active button
 				// status of method call
 				CurStationCode = 90.2f;				
+				ChannalAdjBarPointerScale = 397.3f;
 				EquaDir = false;
 			}
 			else {

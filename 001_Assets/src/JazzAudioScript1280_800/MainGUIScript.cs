@@ -590,6 +590,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
             settingwall_uparrow = 0;
             settingwall_Downarrow = 0;
             settingWall_bool = false;
+            walloption = false;
             butvalue = 0;
 
             SelectBg = "Blue Metallic";

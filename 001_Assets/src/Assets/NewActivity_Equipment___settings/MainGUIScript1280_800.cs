@@ -126,7 +126,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour {
 		if(GUI.Button(new Rect(270f,Screen.height / 1.363f,125,90), string.Empty , GUIStyle.none) == true){
 			GeneralBool = true;BlueBool = false;TimeBool = false;SoundBool = false;LanguageBool = false;
 			VideoBool = false;VolumeBool = false;
-			settingwall_uparrow = 0f;settingwall_Downarrow = 0f;settingWall_bool = false;butvalue = 0;
+			settingwall_uparrow = 0f;settingwall_Downarrow = 0f;settingWall_bool = false;walloption = false;butvalue = 0;
 		}
 		
 		//Time_Calling

@@ -999,6 +999,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                 this.RadioChannal = 1;
                 this.Tatasong.active = true;
                 this.CurStationCode = 90.2f;
+                this.ChannalAdjBarPointerScale = 252.1997f;
                 this.EquaDir = false;
             }
             else
@@ -1073,6 +1074,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                 this.RadioChannal = 1;
                 this.Tatasong.active = true;
                 this.CurStationCode = 90.2f;
+                this.ChannalAdjBarPointerScale = 252.1997f;
                 this.EquaDir = false;
             }
             else
@@ -1563,6 +1565,7 @@ public class MainGUIScript800_480 : MonoBehaviour
             this.settingwall_uparrow = 0f;
             this.settingwall_Downarrow = 0f;
             this.settingWall_bool = false;
+            this.walloption = false;
             this.butvalue = 0;
             this.SelectBg = "Blue Metallic";
             this.Redbool = false;
@@ -1577,6 +1580,7 @@ public class MainGUIScript800_480 : MonoBehaviour
             this.RadioChannal = 1;
             this.Tatasong.active = true;
             this.CurStationCode = 90.2f;
+            this.ChannalAdjBarPointerScale = 252.1997f;
             this.EquaDir = false;
         }
         if (GUI.Button(new Rect(310f, 240f, 125f, 125f), string.Empty, this.AVButStyle))
@@ -2970,6 +2974,7 @@ public class MainGUIScript800_480 : MonoBehaviour
             this.settingwall_uparrow = 0f;
             this.settingwall_Downarrow = 0f;
             this.settingWall_bool = false;
+            this.walloption = false;
             this.butvalue = 0;
         }
         if (GUI.Button(new Rect(250f, 355f, 75f, 50f), string.Empty, GUIStyle.none))

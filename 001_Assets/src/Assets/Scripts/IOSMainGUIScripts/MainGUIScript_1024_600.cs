@@ -180,6 +180,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour {
 			settingwall_uparrow = 0.0f ;
 			settingwall_Downarrow = 0.0f ;
 			settingWall_bool = false;
+			walloption = false;
 			butvalue = 0;
 		}
 		if (GUI.Button(new Rect	(314, Screen.height / 1.37f, 100, 65), string.Empty, GUIStyle.none))

@@ -37,6 +37,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour {
 			settingwall_uparrow = 0;
 			settingwall_Downarrow = 0;
 			settingWall_bool = false;
+			walloption = false;
 			butvalue = 0;
 			SelectBg = "Blue Metallic";
 			Redbool = false;

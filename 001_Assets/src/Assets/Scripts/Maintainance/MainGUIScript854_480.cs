@@ -998,6 +998,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 				RadioChannal = 1;
 				Tatasong.active = true;
 				CurStationCode = 90.2f;
+				ChannalAdjBarPointerScale = 270.8f;
 				EquaDir = false;
 			}
 			else
@@ -1064,6 +1065,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 				RadioChannal = 1;
 				Tatasong.active = true;
 				CurStationCode = 90.2f;
+				ChannalAdjBarPointerScale = 270.8f;
 				EquaDir = false;
 			}
 			else
@@ -1521,6 +1523,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 			settingwall_uparrow = 0f;
 			settingwall_Downarrow = 0f;
 			settingWall_bool = false;
+			walloption = false;
 			butvalue = 0;
 			SelectBg = "Blue Metallic";
 			Redbool = false;
@@ -1535,6 +1538,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 			RadioChannal = 1;
 			Tatasong.active = true;
 			CurStationCode = 90.2f;
+			ChannalAdjBarPointerScale = 270.8f;
 			EquaDir = false;
 		}
 		if (GUI.Button(new Rect(340f, 240f, 125f, 125f), string.Empty, AVButStyle))
@@ -2928,6 +2932,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 			settingwall_uparrow = 0f;
 			settingwall_Downarrow = 0f;
 			settingWall_bool = false;
+			walloption = false;
 			butvalue = 0;
 		}
 		if (GUI.Button(new Rect(270f, 350f, 75f, 55f), string.Empty, GUIStyle.none))

@@ -353,6 +353,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
                 RadioChannal = 1;
                 Tatasong.active = true;
                 CurStationCode = 90.2f;
+                ChannalAdjBarPointerScale = 322.1997f;
                 EquaDir = false;
             }
             else
