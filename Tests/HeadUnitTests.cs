@@ -177,6 +177,12 @@ public class HeadUnitTests
         Assert.Equal("109.00", Station());
     }
 
+    // The equaliser's six readouts: HPF, bass, mid, treble, LPF, MPF.
+    static (string, string, string, string, string, string) Readouts()
+    {
+        return (Play.After("HPF"), Play.After("Bass"), Play.After("Mild"), Play.After("Treble"), Play.After("LPF"), Play.After("MPF"));
+    }
+
     [Theory]
     [MemberData(nameof(Sizes))]
     public void EqualiserSetsModesLevelsAndGoesBackWhereItCameFrom(string size)
@@ -190,16 +196,16 @@ public class HeadUnitTests
         Assert.Contains("Pop", Play.Labels());
         Play.Tap("ArrowRightStyle");
         Assert.Contains("User", Play.Labels());
-        Assert.Equal(("18kHz", "+14", "+5", "+14", "60Hz", "1.5kHz"), (Play.After("HPF"), Play.After("Bass"), Play.After("Mild"), Play.After("Treble"), Play.After("LPF"), Play.After("MPF")));
+        Assert.Equal(("18kHz", "+14", "+5", "+14", "60Hz", "1.5kHz"), Readouts());
         Play.Tap("ArrowLeftStyle");
-        Assert.Equal(("10kHz", "+14", "+3", "+14", "100Hz", "0.5kHz"), (Play.After("HPF"), Play.After("Bass"), Play.After("Mild"), Play.After("Treble"), Play.After("LPF"), Play.After("MPF")));
+        Assert.Equal(("10kHz", "+14", "+3", "+14", "100Hz", "0.5kHz"), Readouts());
         Play.Tap("PlusSignStyle", 0);
         Play.Tap("MinusStyle", 1);
         Play.Tap("PlusSignStyle", 2);
         Play.Tap("MinusStyle", 3);
         Play.Tap("PlusSignStyle", 4);
         Play.Tap("PlusSignStyle", 5);
-        Assert.Equal(("11kHz", "+13", "+4", "+13", "110Hz", "1.0kHz"), (Play.After("HPF"), Play.After("Bass"), Play.After("Mild"), Play.After("Treble"), Play.After("LPF"), Play.After("MPF")));
+        Assert.Equal(("11kHz", "+13", "+4", "+13", "110Hz", "1.0kHz"), Readouts());
 
         Play.Tap("AudioSetStyle");
         Assert.Equal("+24", Play.After("sub"));
