@@ -14,7 +14,7 @@ public static class Scenes
         {
             var car = new GameObject("Car");
             car.transform.localScale = new Vector3(25, 25, 25);
-            car.AddComponent<pinchzoomAR>(p => { p.car = car; p.maxZoom = 50; });
+            car.AddComponent<pinchzoomAR>(p => p.car = car);
             Showroom("AR", car);
         };
         Engine.Scenes["Scene"] = HeadUnit;

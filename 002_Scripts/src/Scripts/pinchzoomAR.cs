@@ -11,7 +11,7 @@ public partial class pinchzoomAR : MonoBehaviour
     public pinchzoomAR()
     {
         this.scaleFactor = 5;
-        this.maxZoom = 20;
+        this.maxZoom = 50;
     }
 
     public virtual void Update()
