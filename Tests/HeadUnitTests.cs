@@ -206,6 +206,9 @@ public class HeadUnitTests
         Play.Tap("PlusSignStyle", 4);
         Play.Tap("PlusSignStyle", 5);
         Assert.Equal(("11kHz", "+13", "+4", "+13", "110Hz", "1.0kHz"), Readouts());
+        for (var n = 0; n < 4; n++)
+            Play.Tap("MinusStyle", 5);
+        Assert.Equal("2.0kHz", Play.After("MPF"));
 
         Play.Tap("AudioSetStyle");
         Assert.Equal("+24", Play.After("sub"));

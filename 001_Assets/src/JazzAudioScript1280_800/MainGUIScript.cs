@@ -247,6 +247,11 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
             Jazz_MPF = 1.5f;
 
         }
+        if (JazzMPFINT == -7)
+        {
+            Jazz_MPF = 2f;
+
+        }
         if (JazzMPFINT == -8)
         {
             Jazz_MPF = 2f;

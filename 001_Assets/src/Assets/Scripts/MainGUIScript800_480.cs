@@ -1262,6 +1262,10 @@ public class MainGUIScript800_480 : MonoBehaviour
         {
             this.Jazz_MPF = 1.5f;
         }
+        if (this.JazzMPFINT == -7)
+        {
+            this.Jazz_MPF = 2f;
+        }
         if (this.JazzMPFINT == -8)
         {
             this.Jazz_MPF = 2f;

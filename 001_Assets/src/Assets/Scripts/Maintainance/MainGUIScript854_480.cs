@@ -1220,6 +1220,10 @@ public class MainGUIScript854_480 : MonoBehaviour
 		{
 			Jazz_MPF = 1.5f;
 		}
+		if (JazzMPFINT == -7)
+		{
+			Jazz_MPF = 2f;
+		}
 		if (JazzMPFINT == -8)
 		{
 			Jazz_MPF = 2f;

@@ -292,6 +292,12 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 
         }
 
+        if (JazzMPFINT == -7)
+        {
+            Jazz_MPF = 2;
+
+        }
+
         if (JazzMPFINT == -8)
         {
             Jazz_MPF = 2;
