@@ -1,6 +1,4 @@
 using UnityEngine;
-using ASUIAnimator;
-using Webcam = UnityEngine.WebCamTexture;
 
 public partial class MainGUIScript_1024_600 : MonoBehaviour {
 	private void FM1ToFM2() {

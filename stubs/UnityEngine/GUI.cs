@@ -8,8 +8,6 @@ namespace UnityEngine
 
     public class Texture2D : Texture { }
 
-    public class WebCamTexture : Texture { }
-
     public class Material : Object
     {
         public Texture mainTexture;
