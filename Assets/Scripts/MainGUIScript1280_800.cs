@@ -374,16 +374,16 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
 
     private void EffectOfScene2 ()
     {
-        GUI.DrawTexture( new Rect( 0f, 0f, (float) Screen.width, (float) Screen.height ), this.BasePlate );
-        if (GUI.Button( new Rect( 1152f, (float) Screen.height / 1.1035f, 59f, 59f ), string.Empty, this.ClosePopUpStyle ))
+        GUI.DrawTexture( new Rect( 0f, 0f, Screen.width, Screen.height ), this.BasePlate );
+        if (GUI.Button( new Rect( 1152f, Screen.height / 1.1035f, 59f, 59f ), string.Empty, this.ClosePopUpStyle ))
         {
             Application.LoadLevel( PlayerPrefs.GetString( "loadedLevel" ) );
         }
-        GUI.BeginGroup( new Rect( 252f, (float) Screen.height / 4.37f, 890f, (float) Screen.height / 1.578f ) );
+        GUI.BeginGroup( new Rect( 252f, Screen.height / 4.37f, 890f, Screen.height / 1.578f ) );
         if (!this.ButXposbool)
         {
-            GUI.DrawTexture( new Rect( 10f + this.ButXpos, (float) Screen.height / 26.6667f, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.DiskButTexture );
-            GUI.DrawTexture( new Rect( 10f + this.ButXpos, (float) Screen.height / 3.809f, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.RadioButTexture );
+            GUI.DrawTexture( new Rect( 10f + this.ButXpos, Screen.height / 26.6667f, Screen.width / 6.36f, Screen.width / 6.36f ), this.DiskButTexture );
+            GUI.DrawTexture( new Rect( 10f + this.ButXpos, Screen.height / 3.809f, Screen.width / 6.36f, Screen.width / 6.36f ), this.RadioButTexture );
             if (this.ButXpos < -200f)
             {
                 this.ButXposbool = true;
@@ -391,7 +391,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
         }
         if (this.ButXposbool)
         {
-            GUI.DrawTexture( new Rect( 10f + this.ButXpos, (float) Screen.height / 26.6667f, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.DiskButTexture );
+            GUI.DrawTexture( new Rect( 10f + this.ButXpos, Screen.height / 26.6667f, Screen.width / 6.36f, Screen.width / 6.36f ), this.DiskButTexture );
             if (this.ButXpos > 0f)
             {
                 this.ButXposbool = false;
@@ -399,7 +399,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
         }
         if (!this.ButXpos_A1posbool)
         {
-            GUI.DrawTexture( new Rect( 236f + this.ButXpos_A1pos, ((float) Screen.height / 26.6667f) + this.ButXpos_A1pos, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.BluetoothButTexture );
+            GUI.DrawTexture( new Rect( 236f + this.ButXpos_A1pos, (Screen.height / 26.6667f) + this.ButXpos_A1pos, Screen.width / 6.36f, Screen.width / 6.36f ), this.BluetoothButTexture );
             if (this.ButXpos_A1pos < -200f)
             {
                 this.ButXpos_A1posbool = true;
@@ -407,7 +407,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
         }
         if (this.ButXpos_A1posbool)
         {
-            GUI.DrawTexture( new Rect( 236f + this.ButXpos_A1pos, ((float) Screen.height / 26.6667f) + this.ButXpos_A1pos, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.OFFButTexture );
+            GUI.DrawTexture( new Rect( 236f + this.ButXpos_A1pos, (Screen.height / 26.6667f) + this.ButXpos_A1pos, Screen.width / 6.36f, Screen.width / 6.36f ), this.OFFButTexture );
             if (this.ButXpos_A1pos > 0f)
             {
                 this.ButXpos_A1posbool = false;
@@ -415,7 +415,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
         }
         if (!this.ButXpos_A2posbool)
         {
-            GUI.DrawTexture( new Rect( 236f + this.ButXpos_A2pos, ((float) Screen.height / 3.809f) - this.ButXpos_A2pos, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.AVButTexture );
+            GUI.DrawTexture( new Rect( 236f + this.ButXpos_A2pos, (Screen.height / 3.809f) - this.ButXpos_A2pos, Screen.width / 6.36f, Screen.width / 6.36f ), this.AVButTexture );
             if (this.ButXpos_A2pos < -200f)
             {
                 this.ButXpos_A2posbool = true;
@@ -423,7 +423,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
         }
         if (!this.ButXpos_A3posbool)
         {
-            GUI.DrawTexture( new Rect( 460f + this.ButXpos_A3pos, ((float) Screen.height / 20f) - this.ButXpos_A3pos, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.SDBut2Texture );
+            GUI.DrawTexture( new Rect( 460f + this.ButXpos_A3pos, (Screen.height / 20f) - this.ButXpos_A3pos, Screen.width / 6.36f, Screen.width / 6.36f ), this.SDBut2Texture );
             if (this.ButXpos_A3pos > 200f)
             {
                 this.ButXpos_A3posbool = true;
@@ -431,7 +431,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
         }
         if (this.ButXpos_A3posbool)
         {
-            GUI.DrawTexture( new Rect( 460f + this.ButXpos_A3pos, ((float) Screen.height / 20f) - this.ButXpos_A3pos, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.USBBut2Texture );
+            GUI.DrawTexture( new Rect( 460f + this.ButXpos_A3pos, (Screen.height / 20f) - this.ButXpos_A3pos, Screen.width / 6.36f, Screen.width / 6.36f ), this.USBBut2Texture );
             if (this.ButXpos_A3pos < 0f)
             {
                 this.ButXpos_A3posbool = false;
@@ -439,7 +439,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
         }
         if (!this.ButXpos_A4posbool)
         {
-            GUI.DrawTexture( new Rect( 460f + this.ButXpos_A4pos, ((float) Screen.height / 3.809f) + this.ButXpos_A4pos, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.NavButTexture );
+            GUI.DrawTexture( new Rect( 460f + this.ButXpos_A4pos, (Screen.height / 3.809f) + this.ButXpos_A4pos, Screen.width / 6.36f, Screen.width / 6.36f ), this.NavButTexture );
             if (this.ButXpos_A4pos > 200f)
             {
                 this.ButXpos_A4posbool = true;
@@ -447,7 +447,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
         }
         if (this.ButXpos_A4posbool)
         {
-            GUI.DrawTexture( new Rect( 460f + this.ButXpos_A4pos, ((float) Screen.height / 3.63636f) + this.ButXpos_A4pos, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.SDBut2Texture );
+            GUI.DrawTexture( new Rect( 460f + this.ButXpos_A4pos, (Screen.height / 3.63636f) + this.ButXpos_A4pos, Screen.width / 6.36f, Screen.width / 6.36f ), this.SDBut2Texture );
             if (this.ButXpos_A4pos < 0f)
             {
                 this.ButXpos_A4posbool = false;
@@ -455,8 +455,8 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
         }
         if (!this.ButYposbool)
         {
-            GUI.DrawTexture( new Rect( 680f + this.ButYPos, (float) Screen.height / 26.6667f, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.SettingsButTexture );
-            GUI.DrawTexture( new Rect( 680f + this.ButYPos, (float) Screen.height / 4.2105f, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.USBBut2Texture );
+            GUI.DrawTexture( new Rect( 680f + this.ButYPos, Screen.height / 26.6667f, Screen.width / 6.36f, Screen.width / 6.36f ), this.SettingsButTexture );
+            GUI.DrawTexture( new Rect( 680f + this.ButYPos, Screen.height / 4.2105f, Screen.width / 6.36f, Screen.width / 6.36f ), this.USBBut2Texture );
             if (this.ButYPos > 200f)
             {
                 this.ButYposbool = true;
@@ -464,7 +464,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
         }
         if (this.ButYposbool)
         {
-            GUI.DrawTexture( new Rect( 680f + this.ButYPos, (float) Screen.height / 20f, (float) Screen.width / 6.36f, (float) Screen.width / 6.36f ), this.AVButTexture );
+            GUI.DrawTexture( new Rect( 680f + this.ButYPos, Screen.height / 20f, Screen.width / 6.36f, Screen.width / 6.36f ), this.AVButTexture );
             if (this.ButYPos < 0f)
             {
                 this.ButYposbool = false;
@@ -475,23 +475,23 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
             this.currentGUIMethod = new GUIMethod( this.SceneTwoMenu );
         }
         GUI.EndGroup();
-        GUI.BeginGroup( new Rect( 252f, (float) Screen.height / 1.32231f, 890f, (float) Screen.height / 8.88889f ) );
+        GUI.BeginGroup( new Rect( 252f, Screen.height / 1.32231f, 890f, Screen.height / 8.88889f ) );
         if (!this.menu2scenebool)
         {
-            GUI.DrawTexture( new Rect( 13f, 0f + this.TimeBarMove, (float) Screen.width / 7.3143f, (float) Screen.height / 8.72728f ), this.PageBut2Texture );
-            GUI.DrawTexture( new Rect( 169f, 0f + this.TimeBarMove, (float) Screen.width / 2.327272f, (float) Screen.height / 8.72728f ), this.TimeBasePlate );
-            GUI.DrawTexture( new Rect( 705f, 0f + this.TimeBarMove, (float) Screen.width / 7.3143f, (float) Screen.height / 8.72728f ), this.EquButTexture );
+            GUI.DrawTexture( new Rect( 13f, 0f + this.TimeBarMove, Screen.width / 7.3143f, Screen.height / 8.72728f ), this.PageBut2Texture );
+            GUI.DrawTexture( new Rect( 169f, 0f + this.TimeBarMove, Screen.width / 2.327272f, Screen.height / 8.72728f ), this.TimeBasePlate );
+            GUI.DrawTexture( new Rect( 705f, 0f + this.TimeBarMove, Screen.width / 7.3143f, Screen.height / 8.72728f ), this.EquButTexture );
             if (DateTime.Now.Millisecond < 500)
             {
-                GUI.Label( new Rect( 608f, 10f + this.TimeBarMove, 10f, (float) Screen.height / 15.36f ), ":", this.TimeStyle );
+                GUI.Label( new Rect( 608f, 10f + this.TimeBarMove, 10f, Screen.height / 15.36f ), ":", this.TimeStyle );
             }
             GUI.Label( new Rect( 181f, (Screen.height / 80) + this.TimeBarMove, 80f, 50f ), this.MonthName, this.TimeStyle );
-            GUI.Label( new Rect( 270f, (Screen.height / 80) + this.TimeBarMove, 28f, (float) Screen.height / 15.36f ), DateTime.Now.Day.ToString(), this.TimeStyle );
-            GUI.Label( new Rect( 301f, (Screen.height / 80) + this.TimeBarMove, 10f, (float) Screen.height / 15.36f ), ",", this.TimeStyle );
-            GUI.Label( new Rect( 316f, (Screen.height / 80) + this.TimeBarMove, 80f, (float) Screen.height / 15.36f ), DateTime.Now.Year.ToString(), this.TimeStyle );
-            GUI.Label( new Rect( 411f, (Screen.height / 80) + this.TimeBarMove, 140f, (float) Screen.height / 15.36f ), DateTime.Now.DayOfWeek.ToString(), this.TimeStyle );
-            GUI.Label( new Rect( 576f, (Screen.height / 80) + this.TimeBarMove, 30f, (float) Screen.height / 15.36f ), this.curHour.ToString( "00" ), this.TimeStyle );
-            GUI.Label( new Rect( 631f, (Screen.height / 80) + this.TimeBarMove, 30f, (float) Screen.height / 15.36f ), DateTime.Now.Minute.ToString( "00" ), this.TimeStyle );
+            GUI.Label( new Rect( 270f, (Screen.height / 80) + this.TimeBarMove, 28f, Screen.height / 15.36f ), DateTime.Now.Day.ToString(), this.TimeStyle );
+            GUI.Label( new Rect( 301f, (Screen.height / 80) + this.TimeBarMove, 10f, Screen.height / 15.36f ), ",", this.TimeStyle );
+            GUI.Label( new Rect( 316f, (Screen.height / 80) + this.TimeBarMove, 80f, Screen.height / 15.36f ), DateTime.Now.Year.ToString(), this.TimeStyle );
+            GUI.Label( new Rect( 411f, (Screen.height / 80) + this.TimeBarMove, 140f, Screen.height / 15.36f ), DateTime.Now.DayOfWeek.ToString(), this.TimeStyle );
+            GUI.Label( new Rect( 576f, (Screen.height / 80) + this.TimeBarMove, 30f, Screen.height / 15.36f ), this.curHour.ToString( "00" ), this.TimeStyle );
+            GUI.Label( new Rect( 631f, (Screen.height / 80) + this.TimeBarMove, 30f, Screen.height / 15.36f ), DateTime.Now.Minute.ToString( "00" ), this.TimeStyle );
             GUI.Label( new Rect( 664f, (Screen.height / 32) + this.TimeBarMove, 35f, 30f ), DateTime.Now.ToString( "tt" ), this.TimeAMStyle );
             if (this.TimeBarMove > 100f)
             {
@@ -500,20 +500,20 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
         }
         if (this.menu2scenebool)
         {
-            GUI.DrawTexture( new Rect( 13f, 0f + this.TimeBarMove, (float) Screen.width / 7.3143f, (float) Screen.height / 8.72728f ), this.HomeButTexture );
-            GUI.DrawTexture( new Rect( 169f, 0f + this.TimeBarMove, (float) Screen.width / 2.327272f, (float) Screen.height / 8.72728f ), this.TimeBasePlate );
-            GUI.DrawTexture( new Rect( 705f, 0f + this.TimeBarMove, (float) Screen.width / 7.3143f, (float) Screen.height / 8.72728f ), this.EquButTexture );
+            GUI.DrawTexture( new Rect( 13f, 0f + this.TimeBarMove, Screen.width / 7.3143f, Screen.height / 8.72728f ), this.HomeButTexture );
+            GUI.DrawTexture( new Rect( 169f, 0f + this.TimeBarMove, Screen.width / 2.327272f, Screen.height / 8.72728f ), this.TimeBasePlate );
+            GUI.DrawTexture( new Rect( 705f, 0f + this.TimeBarMove, Screen.width / 7.3143f, Screen.height / 8.72728f ), this.EquButTexture );
             if (DateTime.Now.Millisecond < 500)
             {
-                GUI.Label( new Rect( 608f, 10f + this.TimeBarMove, 10f, (float) Screen.height / 15.36f ), ":", this.TimeStyle );
+                GUI.Label( new Rect( 608f, 10f + this.TimeBarMove, 10f, Screen.height / 15.36f ), ":", this.TimeStyle );
             }
             GUI.Label( new Rect( 181f, (Screen.height / 80) + this.TimeBarMove, 80f, 50f ), this.MonthName, this.TimeStyle );
-            GUI.Label( new Rect( 270f, (Screen.height / 80) + this.TimeBarMove, 28f, (float) Screen.height / 15.36f ), DateTime.Now.Day.ToString(), this.TimeStyle );
-            GUI.Label( new Rect( 301f, (Screen.height / 80) + this.TimeBarMove, 10f, (float) Screen.height / 15.36f ), ",", this.TimeStyle );
-            GUI.Label( new Rect( 316f, (Screen.height / 80) + this.TimeBarMove, 80f, (float) Screen.height / 15.36f ), DateTime.Now.Year.ToString(), this.TimeStyle );
-            GUI.Label( new Rect( 411f, (Screen.height / 80) + this.TimeBarMove, 140f, (float) Screen.height / 15.36f ), DateTime.Now.DayOfWeek.ToString(), this.TimeStyle );
-            GUI.Label( new Rect( 576f, (Screen.height / 80) + this.TimeBarMove, 30f, (float) Screen.height / 15.36f ), this.curHour.ToString( "00" ), this.TimeStyle );
-            GUI.Label( new Rect( 631f, (Screen.height / 80) + this.TimeBarMove, 30f, (float) Screen.height / 15.36f ), DateTime.Now.Minute.ToString( "00" ), this.TimeStyle );
+            GUI.Label( new Rect( 270f, (Screen.height / 80) + this.TimeBarMove, 28f, Screen.height / 15.36f ), DateTime.Now.Day.ToString(), this.TimeStyle );
+            GUI.Label( new Rect( 301f, (Screen.height / 80) + this.TimeBarMove, 10f, Screen.height / 15.36f ), ",", this.TimeStyle );
+            GUI.Label( new Rect( 316f, (Screen.height / 80) + this.TimeBarMove, 80f, Screen.height / 15.36f ), DateTime.Now.Year.ToString(), this.TimeStyle );
+            GUI.Label( new Rect( 411f, (Screen.height / 80) + this.TimeBarMove, 140f, Screen.height / 15.36f ), DateTime.Now.DayOfWeek.ToString(), this.TimeStyle );
+            GUI.Label( new Rect( 576f, (Screen.height / 80) + this.TimeBarMove, 30f, Screen.height / 15.36f ), this.curHour.ToString( "00" ), this.TimeStyle );
+            GUI.Label( new Rect( 631f, (Screen.height / 80) + this.TimeBarMove, 30f, Screen.height / 15.36f ), DateTime.Now.Minute.ToString( "00" ), this.TimeStyle );
             GUI.Label( new Rect( 664f, (Screen.height / 32) + this.TimeBarMove, 35f, 30f ), DateTime.Now.ToString( "tt" ), this.TimeAMStyle );
             if (this.TimeBarMove < 0f)
             {

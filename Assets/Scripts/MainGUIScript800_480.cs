@@ -566,7 +566,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     private void EffectOfScene2()
     {
-        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
         if (GUI.Button(new Rect(684f, 430f, 49f, 49f), string.Empty, this.ClosePopUpStyle))
         {
             Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
@@ -717,7 +717,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     private void EffectOfScene1()
     {
-        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
         if (GUI.Button(new Rect(684f, 430f, 49f, 49f), string.Empty, this.ClosePopUpStyle))
         {
             Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
@@ -872,7 +872,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     private void EffectOfScene_Radio()
     {
-        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
         if (GUI.Button(new Rect(684f, 430f, 49f, 49f), string.Empty, this.ClosePopUpStyle))
         {
             Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
@@ -989,7 +989,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     private void JazzMenuAudio()
     {
-        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.EquaBasePlate);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.EquaBasePlate);
         GUI.DrawTexture(new Rect(167f, 110f, 535f, 35f), this.EquaTopPlate);
         if (GUI.Button(new Rect(230f, 108f, 115f, 35f), string.Empty, this.EqualizerHmStyle))
         {
@@ -1062,7 +1062,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         this.EquaAdjbaseplate = (Resources.Load("Textures/Ipad/Equalizer/TM_Equlizr_Adjbaseplate") as Texture2D);
         this.EquaAdjKnob = (Resources.Load("Textures/Ipad/Equalizer/TM_Equlizr_AdjKnob") as Texture2D);
         this.EquaAdjKnobHorizental = (Resources.Load("Textures/Ipad/Equalizer/TM_Equlizr_HorizontalAdjbaseplate") as Texture2D);
-        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.EquaBasePlate);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.EquaBasePlate);
         GUI.DrawTexture(new Rect(167f, 110f, 535f, 35f), this.EquaTopPlate);
         GUI.DrawTexture(new Rect(323f, 358f, 175f, 35f), this.EquaAdjKnobHorizental);
         GUI.Label(new Rect(375f, 365f, 75f, 20f), this.SoundModeString, this.StationCodeStyle);
@@ -1458,24 +1458,24 @@ public class MainGUIScript800_480 : MonoBehaviour
         this.TimeBasePlate = (Resources.Load("Textures/Ipad/Screen1&2/TM_Menu01_Time&DateBar") as Texture2D);
         this.ChannalAdjBarPointerScale = 252.1997f;
         this.CurStationCode = 90.2f;
-        base.InvokeRepeating("formovetexture", 1.401298E-45f, 0.01f);
-        base.InvokeRepeating("forRadiofm1move", 1.401298E-45f, 0.01f);
-        base.InvokeRepeating("BottomTimeBarMove", 1.401298E-45f, 0.02f);
-        base.InvokeRepeating("ButXposMove", 1.401298E-45f, 0.01f);
-        base.InvokeRepeating("ButYposMove", 1.401298E-45f, 0.01f);
-        base.InvokeRepeating("ButXposMove_A1Move", 1.401298E-45f, 0.01f);
-        base.InvokeRepeating("ButXposMove_A2Move", 1.401298E-45f, 0.01f);
-        base.InvokeRepeating("ButXposMove_A3Move", 1.401298E-45f, 0.01f);
-        base.InvokeRepeating("ButXposMove_A4Move", 1.401298E-45f, 0.01f);
-        base.InvokeRepeating("BottomTimeBarMove_1", 1.401298E-45f, 0.02f);
-        base.InvokeRepeating("ButXposMove_1", 1.401298E-45f, 0.01f);
-        base.InvokeRepeating("ButYposMove_1", 1.401298E-45f, 0.01f);
-        base.InvokeRepeating("ButXposMove_A1Move_1", 1.401298E-45f, 0.01f);
-        base.InvokeRepeating("ButXposMove_A2Move_1", 1.401298E-45f, 0.01f);
-        base.InvokeRepeating("ButXposMove_A3Move_1", 1.401298E-45f, 0.01f);
-        base.InvokeRepeating("ButXposMove_A4Move_1", 1.401298E-45f, 0.01f);
-        base.InvokeRepeating("TestTimeCondition", 1.401298E-45f, 1f);
-        base.InvokeRepeating("SettingWall_Function", 1.401298E-45f, 0.01f);
+        InvokeRepeating("formovetexture", float.Epsilon, 0.01f);
+        InvokeRepeating("forRadiofm1move", float.Epsilon, 0.01f);
+        InvokeRepeating("BottomTimeBarMove", float.Epsilon, 0.02f);
+        InvokeRepeating("ButXposMove", float.Epsilon, 0.01f);
+        InvokeRepeating("ButYposMove", float.Epsilon, 0.01f);
+        InvokeRepeating("ButXposMove_A1Move", float.Epsilon, 0.01f);
+        InvokeRepeating("ButXposMove_A2Move", float.Epsilon, 0.01f);
+        InvokeRepeating("ButXposMove_A3Move", float.Epsilon, 0.01f);
+        InvokeRepeating("ButXposMove_A4Move", float.Epsilon, 0.01f);
+        InvokeRepeating("BottomTimeBarMove_1", float.Epsilon, 0.02f);
+        InvokeRepeating("ButXposMove_1", float.Epsilon, 0.01f);
+        InvokeRepeating("ButYposMove_1", float.Epsilon, 0.01f);
+        InvokeRepeating("ButXposMove_A1Move_1", float.Epsilon, 0.01f);
+        InvokeRepeating("ButXposMove_A2Move_1", float.Epsilon, 0.01f);
+        InvokeRepeating("ButXposMove_A3Move_1", float.Epsilon, 0.01f);
+        InvokeRepeating("ButXposMove_A4Move_1", float.Epsilon, 0.01f);
+        InvokeRepeating("TestTimeCondition", float.Epsilon, 1f);
+        InvokeRepeating("SettingWall_Function", float.Epsilon, 0.01f);
         this.JazTexture = (Resources.Load("Textures/Ipad/Radio/TM_Radio01_JazzBUtton01") as Texture2D);
         this.RadioHMTexture = (Resources.Load("Textures/Ipad/Radio/TM_Radio01_RadioButton01") as Texture2D);
         this.LeftTexture = (Resources.Load("Textures/Ipad/Radio/TM_Radio01_LeftBut01") as Texture2D);
@@ -1694,7 +1694,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     private void CommonTextures()
     {
-        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
         GUI.DrawTexture(new Rect(285f, 360f, 305f, 58f), this.TimeBasePlate);
         if (DateTime.Now.Millisecond < 500)
         {
@@ -1874,7 +1874,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     private void RadioFirstFM1Menu()
     {
-        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
         this.RadioToolBar = (Resources.Load("Textures/Ipad/Radio/TM_Radio01_Topbar") as Texture2D);
         this.ChannalAdjBarFM = (Resources.Load("Textures/Ipad/Radio/TM_Radio01_ChannelAdjustBarFM") as Texture2D);
         this.ChannalAdjBarPointer = (Resources.Load("Textures/Ipad/Radio/TM_Radio01_ChannelAdjustBarPointer") as Texture2D);
@@ -2009,7 +2009,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     private void RadioFM2Menu()
     {
-        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
         GUI.DrawTexture(new Rect(167f, 110f, 535f, 60f), this.RadioToolBar);
         GUI.DrawTexture(new Rect(167f, 300f, 535f, 55f), this.ChannalAdjBarFM);
         GUI.DrawTexture(new Rect(this.ChannalAdjBarPointerScale, 300f, 15f, 55f), this.ChannalAdjBarPointer);
@@ -2100,7 +2100,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     private void RadioFM3Menu()
     {
-        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
         GUI.DrawTexture(new Rect(167f, 110f, 535f, 60f), this.RadioToolBar);
         GUI.DrawTexture(new Rect(167f, 300f, 535f, 55f), this.ChannalAdjBarFM);
         GUI.DrawTexture(new Rect(this.ChannalAdjBarPointerScale, 300f, 15f, 55f), this.ChannalAdjBarPointer);
@@ -2191,7 +2191,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     private void RadioAM1Menu()
     {
-        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
         GUI.DrawTexture(new Rect(167f, 110f, 535f, 60f), this.RadioToolBar);
         GUI.DrawTexture(new Rect(167f, 300f, 535f, 55f), this.ChannalAdjBarAM);
         GUI.DrawTexture(new Rect(this.ChannalAdjBarPointerScale, 300f, 15f, 55f), this.ChannalAdjBarPointer);
@@ -2282,7 +2282,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     private void RadioAM2Menu()
     {
-        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
         GUI.DrawTexture(new Rect(167f, 110f, 535f, 60f), this.RadioToolBar);
         GUI.DrawTexture(new Rect(167f, 300f, 535f, 55f), this.ChannalAdjBarAM);
         GUI.DrawTexture(new Rect(this.ChannalAdjBarPointerScale, 300f, 15f, 55f), this.ChannalAdjBarPointer);
@@ -2373,7 +2373,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     private void StoreOptionMenu()
     {
-        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
         this.RadioStorePlate = (Resources.Load("Textures/Ipad/Radio/TM_Radio01Store_Basescreen") as Texture2D);
         GUI.DrawTexture(new Rect(165f, 105f, 540f, 310f), this.RadioStorePlate);
         if (GUI.Button(new Rect(615f, 110f, 90f, 50f), string.Empty, this.StoreCancelStyle))
@@ -2388,7 +2388,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     private void EntrFreqButMenu()
     {
-        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
         this.RadioEnqPlate = (Resources.Load("Textures/Ipad/Radio/TM_Radio01EntrFreq_Baseplate") as Texture2D);
         GUI.DrawTexture(new Rect(165f, 105f, 540f, 310f), this.RadioEnqPlate);
         if (GUI.Button(new Rect(610f, 115f, 90f, 40f), string.Empty, this.StoreCancelStyle))
@@ -2444,7 +2444,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         if (this.RadioChannal == 2)
         {
-            GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+            GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
             GUI.DrawTexture(new Rect(167f, 110f, 535f, 60f), this.RadioToolBar);
             GUI.DrawTexture(new Rect(580f, 110f, 120f, 60f), this.JazTexture);
             GUI.DrawTexture(new Rect(230f, 115f, 120f, 55f), this.RadioHMTexture);
@@ -2488,7 +2488,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         else if (this.RadioChannal == 3)
         {
-            GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+            GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
             GUI.DrawTexture(new Rect(167f, 110f, 535f, 60f), this.RadioToolBar);
             GUI.DrawTexture(new Rect(580f, 110f, 120f, 60f), this.JazTexture);
             GUI.DrawTexture(new Rect(230f, 115f, 120f, 55f), this.RadioHMTexture);
@@ -2532,7 +2532,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         else if (this.RadioChannal == 4)
         {
-            GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+            GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
             GUI.DrawTexture(new Rect(167f, 110f, 535f, 60f), this.RadioToolBar);
             GUI.DrawTexture(new Rect(580f, 110f, 120f, 60f), this.JazTexture);
             GUI.DrawTexture(new Rect(230f, 115f, 120f, 55f), this.RadioHMTexture);
@@ -2576,7 +2576,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         else if (this.RadioChannal == 5)
         {
-            GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+            GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
             GUI.DrawTexture(new Rect(167f, 110f, 535f, 60f), this.RadioToolBar);
             GUI.DrawTexture(new Rect(580f, 110f, 120f, 60f), this.JazTexture);
             GUI.DrawTexture(new Rect(230f, 115f, 120f, 55f), this.RadioHMTexture);
@@ -2620,7 +2620,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         else if (this.RadioChannal == 1)
         {
-            GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+            GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
             GUI.DrawTexture(new Rect(167f, 110f, 535f, 60f), this.RadioToolBar);
             GUI.DrawTexture(new Rect(580f, 110f, 120f, 60f), this.JazTexture);
             GUI.DrawTexture(new Rect(230f, 115f, 120f, 55f), this.RadioHMTexture);
@@ -2686,7 +2686,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     private void OptionButMenu()
     {
-        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.BasePlate);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.BasePlate);
         GUI.DrawTexture(new Rect(167f, 110f, 535f, 60f), this.RadioToolBar);
         if (this.RadioChannal == 4 || this.RadioChannal == 5)
         {
@@ -2810,7 +2810,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         this.VolumePlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_VolumePlate") as Texture2D);
         this.General_WallpaperPlate = (Resources.Load("Textures/Ipad/Settings/TM_SettingGeneral_Baseplate_Androd800") as Texture2D);
         this.Radio_Baseplate = (Resources.Load("Textures/Ipad/Settings/TM_Equi&Setting_Baseplate_Andoid1280") as Texture2D);
-        GUI.DrawTexture(new Rect(0f, 0f, (float)Screen.width, (float)Screen.height), this.Radio_Baseplate);
+        GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), this.Radio_Baseplate);
         this.UpArrowTexture = (Resources.Load("Textures/Ipad/Settings/TM_WallpaperBG_UpArowButton01_Androd1280") as Texture2D);
         this.DownArrowTexture = (Resources.Load("Textures/Ipad/Settings/TM_WallpaperBG_DownArowButton01_Androd1280") as Texture2D);
         this.BlackBGTexture = (Resources.Load("Textures/Ipad/Settings/TM_WallpaperBG_Black_Andoid1280") as Texture2D);
@@ -2867,13 +2867,13 @@ public class MainGUIScript800_480 : MonoBehaviour
                 }
                 this.walloption = true;
                 GUI.BeginGroup(new Rect(415f, 208f, 214f, 102f));
-                GUI.Label(new Rect(15f, (float)(5 + this.butvalue), 200f, 40f), "Blue Metallic", this.TimeStyle);
-                GUI.Label(new Rect(15f, (float)(55 + this.butvalue), 200f, 40f), "Black Metallic", this.TimeStyle);
-                GUI.Label(new Rect(15f, (float)(105 + this.butvalue), 200f, 40f), "Red Metallic", this.TimeStyle);
-                GUI.Label(new Rect(15f, (float)(155 + this.butvalue), 200f, 40f), "Green Metallic", this.TimeStyle);
-                GUI.Label(new Rect(15f, (float)(205 + this.butvalue), 200f, 40f), "Orange Metallic", this.TimeStyle);
-                GUI.Label(new Rect(15f, (float)(255 + this.butvalue), 200f, 40f), "User Defined", this.TimeStyle);
-                if (GUI.Button(new Rect(15f, (float)(5 + this.butvalue), 200f, 40f), string.Empty, GUIStyle.none))
+                GUI.Label(new Rect(15f, 5 + this.butvalue, 200f, 40f), "Blue Metallic", this.TimeStyle);
+                GUI.Label(new Rect(15f, 55 + this.butvalue, 200f, 40f), "Black Metallic", this.TimeStyle);
+                GUI.Label(new Rect(15f, 105 + this.butvalue, 200f, 40f), "Red Metallic", this.TimeStyle);
+                GUI.Label(new Rect(15f, 155 + this.butvalue, 200f, 40f), "Green Metallic", this.TimeStyle);
+                GUI.Label(new Rect(15f, 205 + this.butvalue, 200f, 40f), "Orange Metallic", this.TimeStyle);
+                GUI.Label(new Rect(15f, 255 + this.butvalue, 200f, 40f), "User Defined", this.TimeStyle);
+                if (GUI.Button(new Rect(15f, 5 + this.butvalue, 200f, 40f), string.Empty, GUIStyle.none))
                 {
                     this.settingWall_bool = false;
                     this.walloption = false;
@@ -2884,7 +2884,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                     this.Orangebool = false;
                     this.Userdeniedbool = false;
                 }
-                if (GUI.Button(new Rect(15f, (float)(55 + this.butvalue), 200f, 40f), string.Empty, GUIStyle.none))
+                if (GUI.Button(new Rect(15f, 55 + this.butvalue, 200f, 40f), string.Empty, GUIStyle.none))
                 {
                     this.settingWall_bool = false;
                     this.walloption = false;
@@ -2895,7 +2895,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                     this.Orangebool = false;
                     this.Userdeniedbool = false;
                 }
-                if (GUI.Button(new Rect(15f, (float)(105 + this.butvalue), 200f, 40f), string.Empty, GUIStyle.none))
+                if (GUI.Button(new Rect(15f, 105 + this.butvalue, 200f, 40f), string.Empty, GUIStyle.none))
                 {
                     this.settingWall_bool = false;
                     this.walloption = false;
@@ -2906,7 +2906,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                     this.Orangebool = false;
                     this.Userdeniedbool = false;
                 }
-                if (GUI.Button(new Rect(15f, (float)(155 + this.butvalue), 200f, 40f), string.Empty, GUIStyle.none))
+                if (GUI.Button(new Rect(15f, 155 + this.butvalue, 200f, 40f), string.Empty, GUIStyle.none))
                 {
                     this.settingWall_bool = false;
                     this.walloption = false;
@@ -2917,7 +2917,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                     this.Orangebool = false;
                     this.Userdeniedbool = false;
                 }
-                if (GUI.Button(new Rect(15f, (float)(205 + this.butvalue), 200f, 40f), string.Empty, GUIStyle.none))
+                if (GUI.Button(new Rect(15f, 205 + this.butvalue, 200f, 40f), string.Empty, GUIStyle.none))
                 {
                     this.settingWall_bool = false;
                     this.walloption = false;
@@ -2928,7 +2928,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                     this.Orangebool = true;
                     this.Userdeniedbool = false;
                 }
-                if (GUI.Button(new Rect(15f, (float)(255 + this.butvalue), 200f, 40f), string.Empty, GUIStyle.none))
+                if (GUI.Button(new Rect(15f, 255 + this.butvalue, 200f, 40f), string.Empty, GUIStyle.none))
                 {
                     this.settingWall_bool = false;
                     this.walloption = false;
