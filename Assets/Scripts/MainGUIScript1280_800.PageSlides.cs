@@ -1,38 +1,40 @@
-public partial class MainGUIScript1280_800 : UnityEngine.MonoBehaviour {
+using UnityEngine;
+
+public partial class MainGUIScript1280_800 : MonoBehaviour {
 
 	// Effect of scene 1
 	void EffectOfScene1(){
 		// for the open in 0 to 3 seconds
-		UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0, 0, UnityEngine.Screen.width, UnityEngine.Screen.height), BasePlate);
+		GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), BasePlate);
 		
 		// Close Button
-		if (UnityEngine.GUI.Button (new UnityEngine.Rect(1152,UnityEngine.Screen.height/1.1035f,59,59), "", ClosePopUpStyle)){
-			UnityEngine.Application.LoadLevel (UnityEngine.PlayerPrefs.GetString ("loadedLevel"));
+		if (GUI.Button (new Rect(1152,Screen.height/1.1035f,59,59), "", ClosePopUpStyle)){
+			Application.LoadLevel (PlayerPrefs.GetString ("loadedLevel"));
 		}
 		// center three buttons
-		UnityEngine.GUI.BeginGroup (new UnityEngine.Rect (252,UnityEngine.Screen.height/4.37f,890,UnityEngine.Screen.height/1.578f)); // 0 - back plate
+		GUI.BeginGroup (new Rect (252,Screen.height/4.37f,890,Screen.height/1.578f)); // 0 - back plate
 		if(ButXposbool_1==false){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (10+ButXpos_1,UnityEngine.Screen.height/26.6667f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), DiskButTexture);
+			GUI.DrawTexture (new Rect (10+ButXpos_1,Screen.height/26.6667f,Screen.width/6.36f,Screen.width/6.36f), DiskButTexture);
 			if(ButXpos_1<-200){
 				ButXposbool_1=true;				
 			}
 		}
 		if(ButXposbool_1==true){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (10+ButXpos_1,UnityEngine.Screen.height/26.6667f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), DiskButTexture);
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (10+ButXpos_1,UnityEngine.Screen.height/3.4782f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), RadioButTexture);	
+			GUI.DrawTexture (new Rect (10+ButXpos_1,Screen.height/26.6667f,Screen.width/6.36f,Screen.width/6.36f), DiskButTexture);
+			GUI.DrawTexture (new Rect (10+ButXpos_1,Screen.height/3.4782f,Screen.width/6.36f,Screen.width/6.36f), RadioButTexture);	
 			if(ButXpos_1>0){
 				ButXposbool_1=false;				
 			}
 		}
 		
 		if(ButXpos_A1posbool_1==false){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (236+ButXpos_A1pos_1,UnityEngine.Screen.height/26.6667f+ButXpos_A1pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), OFFButTexture);
+			GUI.DrawTexture (new Rect (236+ButXpos_A1pos_1,Screen.height/26.6667f+ButXpos_A1pos_1,Screen.width/6.36f,Screen.width/6.36f), OFFButTexture);
 			if(ButXpos_A1pos_1<-200){
 				ButXpos_A1posbool_1=true;				
 			}
 		}
 		if(ButXpos_A1posbool_1==true){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (236+ButXpos_A1pos_1,UnityEngine.Screen.height/26.6667f+ButXpos_A1pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), BluetoothButTexture);
+			GUI.DrawTexture (new Rect (236+ButXpos_A1pos_1,Screen.height/26.6667f+ButXpos_A1pos_1,Screen.width/6.36f,Screen.width/6.36f), BluetoothButTexture);
 			if(ButXpos_A1pos_1>0){
 				ButXpos_A1posbool_1=false;				
 			}
@@ -45,47 +47,47 @@ public partial class MainGUIScript1280_800 : UnityEngine.MonoBehaviour {
 			}
 		}
 		if(ButXpos_A2posbool_1==true){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (236+ButXpos_A2pos_1,UnityEngine.Screen.height/3.4782f-ButXpos_A2pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), AVButTexture);
+			GUI.DrawTexture (new Rect (236+ButXpos_A2pos_1,Screen.height/3.4782f-ButXpos_A2pos_1,Screen.width/6.36f,Screen.width/6.36f), AVButTexture);
 			if(ButXpos_A2pos_1>0){
 				ButXpos_A2posbool_1=false;				
 			}
 		}
 		
 		if(ButXpos_A3posbool_1==false){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (460+ButXpos_A3pos_1,UnityEngine.Screen.height/20f-ButXpos_A3pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), USBBut2Texture);
+			GUI.DrawTexture (new Rect (460+ButXpos_A3pos_1,Screen.height/20f-ButXpos_A3pos_1,Screen.width/6.36f,Screen.width/6.36f), USBBut2Texture);
 			if(ButXpos_A3pos_1>200){
 				ButXpos_A3posbool_1=true;				
 			}
 		}
 		if(ButXpos_A3posbool_1==true){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (460+ButXpos_A3pos_1,UnityEngine.Screen.height/26.6667f-ButXpos_A3pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), SDBut2Texture);
+			GUI.DrawTexture (new Rect (460+ButXpos_A3pos_1,Screen.height/26.6667f-ButXpos_A3pos_1,Screen.width/6.36f,Screen.width/6.36f), SDBut2Texture);
 			if(ButXpos_A3pos_1<0){
 				ButXpos_A3posbool_1=false;				
 			}
 		}
 		
 		if(ButXpos_A4posbool_1==false){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (460+ButXpos_A4pos_1,UnityEngine.Screen.height/3.81f+ButXpos_A4pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), SDBut2Texture);
+			GUI.DrawTexture (new Rect (460+ButXpos_A4pos_1,Screen.height/3.81f+ButXpos_A4pos_1,Screen.width/6.36f,Screen.width/6.36f), SDBut2Texture);
 			if(ButXpos_A4pos_1>200){
 				ButXpos_A4posbool_1=true;				
 			}
 		}
 		if(ButXpos_A4posbool_1==true){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (460+ButXpos_A4pos_1,UnityEngine.Screen.height/3.4782f+ButXpos_A4pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), NavButTexture);
+			GUI.DrawTexture (new Rect (460+ButXpos_A4pos_1,Screen.height/3.4782f+ButXpos_A4pos_1,Screen.width/6.36f,Screen.width/6.36f), NavButTexture);
 			if(ButXpos_A4pos_1<0){
 				ButXpos_A4posbool_1=false;				
 			}
 		}	
 		
 		if(ButYposbool_1==false){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (680+ButYPos_1,UnityEngine.Screen.height/26.6667f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), AVButTexture);
+			GUI.DrawTexture (new Rect (680+ButYPos_1,Screen.height/26.6667f,Screen.width/6.36f,Screen.width/6.36f), AVButTexture);
 			if(ButYPos_1>200){
 				ButYposbool_1=true;				
 			}
 		}
 		if(ButYposbool_1==true){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (680+ButYPos_1,UnityEngine.Screen.height/26.6667f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), SettingsButTexture);
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (680+ButYPos_1,UnityEngine.Screen.height/3.4782f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), USBBut2Texture);	
+			GUI.DrawTexture (new Rect (680+ButYPos_1,Screen.height/26.6667f,Screen.width/6.36f,Screen.width/6.36f), SettingsButTexture);
+			GUI.DrawTexture (new Rect (680+ButYPos_1,Screen.height/3.4782f,Screen.width/6.36f,Screen.width/6.36f), USBBut2Texture);	
 			if(ButYPos_1<0){
 				ButYposbool_1=false;				
 			}
@@ -94,66 +96,66 @@ public partial class MainGUIScript1280_800 : UnityEngine.MonoBehaviour {
 		if (TestTime == 3){
 			currentGUIMethod = MainMenu;
 		}
-		UnityEngine.GUI.EndGroup ();	
+		GUI.EndGroup ();	
 		// End
 
 		// down time bar Start
-		UnityEngine.GUI.BeginGroup (new UnityEngine.Rect (252,UnityEngine.Screen.height/1.32231f,890,UnityEngine.Screen.height/8.88889f)); // 1 - time bar
+		GUI.BeginGroup (new Rect (252,Screen.height/1.32231f,890,Screen.height/8.88889f)); // 1 - time bar
 		// Normal Time Bar
 		if(menu2scenebool_1 == false){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (13,0 + TimeBarMove_1,UnityEngine.Screen.width/7.3143f,UnityEngine.Screen.height/8.72728f), HomeButTexture);
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (169,0 + TimeBarMove_1,UnityEngine.Screen.width/2.327272f,UnityEngine.Screen.height/8.72728f), TimeBasePlate);
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (705,0 + TimeBarMove_1,UnityEngine.Screen.width/7.3143f,UnityEngine.Screen.height/8.72728f), EquButTexture);	
+			GUI.DrawTexture (new Rect (13,0 + TimeBarMove_1,Screen.width/7.3143f,Screen.height/8.72728f), HomeButTexture);
+			GUI.DrawTexture (new Rect (169,0 + TimeBarMove_1,Screen.width/2.327272f,Screen.height/8.72728f), TimeBasePlate);
+			GUI.DrawTexture (new Rect (705,0 + TimeBarMove_1,Screen.width/7.3143f,Screen.height/8.72728f), EquButTexture);	
 			if(System.DateTime.Now.Millisecond <500){
-				UnityEngine.GUI.Label(new UnityEngine.Rect (608,10+ TimeBarMove_1,10,UnityEngine.Screen.height/15.36f), ":", TimeStyle);
+				GUI.Label(new Rect (608,10+ TimeBarMove_1,10,Screen.height/15.36f), ":", TimeStyle);
 			}
-			UnityEngine.GUI.Label (new UnityEngine.Rect (181, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 80,50), MonthName, TimeStyle);
-			UnityEngine.GUI.Label (new UnityEngine.Rect (270, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 28,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Day.ToString(), TimeStyle);
-			UnityEngine.GUI.Label (new UnityEngine.Rect (301, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 10,UnityEngine.Screen.height/15.36f), ",", TimeStyle);
-			UnityEngine.GUI.Label (new UnityEngine.Rect (316, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 80,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Year.ToString(), TimeStyle);
-			UnityEngine.GUI.Label (new UnityEngine.Rect (411, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 140,UnityEngine.Screen.height/15.36f), System.DateTime.Now.DayOfWeek.ToString(), TimeStyle);
+			GUI.Label (new Rect (181, (Screen.height/80f) + TimeBarMove_1, 80,50), MonthName, TimeStyle);
+			GUI.Label (new Rect (270, (Screen.height/80f) + TimeBarMove_1, 28,Screen.height/15.36f), System.DateTime.Now.Day.ToString(), TimeStyle);
+			GUI.Label (new Rect (301, (Screen.height/80f) + TimeBarMove_1, 10,Screen.height/15.36f), ",", TimeStyle);
+			GUI.Label (new Rect (316, (Screen.height/80f) + TimeBarMove_1, 80,Screen.height/15.36f), System.DateTime.Now.Year.ToString(), TimeStyle);
+			GUI.Label (new Rect (411, (Screen.height/80f) + TimeBarMove_1, 140,Screen.height/15.36f), System.DateTime.Now.DayOfWeek.ToString(), TimeStyle);
 
-			UnityEngine.GUI.Label (new UnityEngine.Rect (576, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 30,UnityEngine.Screen.height/15.36f), curHour.ToString("00"), TimeStyle);
-			UnityEngine.GUI.Label (new UnityEngine.Rect (631, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 30,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Minute.ToString("00"), TimeStyle);
-			UnityEngine.GUI.Label (new UnityEngine.Rect (664, (UnityEngine.Screen.height/32f) + TimeBarMove_1, 35,30), System.DateTime.Now.ToString("tt"), TimeAMStyle);
+			GUI.Label (new Rect (576, (Screen.height/80f) + TimeBarMove_1, 30,Screen.height/15.36f), curHour.ToString("00"), TimeStyle);
+			GUI.Label (new Rect (631, (Screen.height/80f) + TimeBarMove_1, 30,Screen.height/15.36f), System.DateTime.Now.Minute.ToString("00"), TimeStyle);
+			GUI.Label (new Rect (664, (Screen.height/32f) + TimeBarMove_1, 35,30), System.DateTime.Now.ToString("tt"), TimeAMStyle);
 			if(TimeBarMove_1 > 100){
 				menu2scenebool_1 = true;
 			}
 		}
 		// Next Page Time Bar
 		if(menu2scenebool_1 == true){			
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (13,0 + TimeBarMove_1,UnityEngine.Screen.width/7.3143f,UnityEngine.Screen.height/8.72728f), PageBut2Texture);
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (169,0 + TimeBarMove_1,UnityEngine.Screen.width/2.327272f,UnityEngine.Screen.height/8.72728f), TimeBasePlate);
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (705,0 + TimeBarMove_1,UnityEngine.Screen.width/7.3143f,UnityEngine.Screen.height/8.72728f), EquButTexture);	
+			GUI.DrawTexture (new Rect (13,0 + TimeBarMove_1,Screen.width/7.3143f,Screen.height/8.72728f), PageBut2Texture);
+			GUI.DrawTexture (new Rect (169,0 + TimeBarMove_1,Screen.width/2.327272f,Screen.height/8.72728f), TimeBasePlate);
+			GUI.DrawTexture (new Rect (705,0 + TimeBarMove_1,Screen.width/7.3143f,Screen.height/8.72728f), EquButTexture);	
 			if(System.DateTime.Now.Millisecond <500){
-				UnityEngine.GUI.Label(new UnityEngine.Rect (608,10+ TimeBarMove_1,10,UnityEngine.Screen.height/15.36f), ":", TimeStyle);
+				GUI.Label(new Rect (608,10+ TimeBarMove_1,10,Screen.height/15.36f), ":", TimeStyle);
 			}
-			UnityEngine.GUI.Label (new UnityEngine.Rect (181, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 80,50), MonthName, TimeStyle);
-			UnityEngine.GUI.Label (new UnityEngine.Rect (270, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 28,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Day.ToString(), TimeStyle);
-			UnityEngine.GUI.Label (new UnityEngine.Rect (301, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 10,UnityEngine.Screen.height/15.36f), ",", TimeStyle);
-			UnityEngine.GUI.Label (new UnityEngine.Rect (316, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 80,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Year.ToString(), TimeStyle);
-			UnityEngine.GUI.Label (new UnityEngine.Rect (411, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 140,UnityEngine.Screen.height/15.36f), System.DateTime.Now.DayOfWeek.ToString(), TimeStyle);
+			GUI.Label (new Rect (181, (Screen.height/80f) + TimeBarMove_1, 80,50), MonthName, TimeStyle);
+			GUI.Label (new Rect (270, (Screen.height/80f) + TimeBarMove_1, 28,Screen.height/15.36f), System.DateTime.Now.Day.ToString(), TimeStyle);
+			GUI.Label (new Rect (301, (Screen.height/80f) + TimeBarMove_1, 10,Screen.height/15.36f), ",", TimeStyle);
+			GUI.Label (new Rect (316, (Screen.height/80f) + TimeBarMove_1, 80,Screen.height/15.36f), System.DateTime.Now.Year.ToString(), TimeStyle);
+			GUI.Label (new Rect (411, (Screen.height/80f) + TimeBarMove_1, 140,Screen.height/15.36f), System.DateTime.Now.DayOfWeek.ToString(), TimeStyle);
 
-			UnityEngine.GUI.Label (new UnityEngine.Rect (576, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 30,UnityEngine.Screen.height/15.36f), curHour.ToString("00"), TimeStyle);
-			UnityEngine.GUI.Label (new UnityEngine.Rect (631, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 30,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Minute.ToString("00"), TimeStyle);
-			UnityEngine.GUI.Label (new UnityEngine.Rect (664, (UnityEngine.Screen.height/32f) + TimeBarMove_1, 35,30), System.DateTime.Now.ToString("tt"), TimeAMStyle);
+			GUI.Label (new Rect (576, (Screen.height/80f) + TimeBarMove_1, 30,Screen.height/15.36f), curHour.ToString("00"), TimeStyle);
+			GUI.Label (new Rect (631, (Screen.height/80f) + TimeBarMove_1, 30,Screen.height/15.36f), System.DateTime.Now.Minute.ToString("00"), TimeStyle);
+			GUI.Label (new Rect (664, (Screen.height/32f) + TimeBarMove_1, 35,30), System.DateTime.Now.ToString("tt"), TimeAMStyle);
 			if(TimeBarMove_1 < 0){
 				menu2scenebool_1 = false;
 			}
 		}
-		UnityEngine.GUI.EndGroup ();
+		GUI.EndGroup ();
 		// End
 	}	
 	
 	// Radio's effect of scene
 	void EffectOfScene_Radio(){		
-		UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0,0,UnityEngine.Screen.width,UnityEngine.Screen.height),BasePlate);		
+		GUI.DrawTexture(new Rect(0,0,Screen.width,Screen.height),BasePlate);		
 		// Close Button
-		if (UnityEngine.GUI.Button (new UnityEngine.Rect(1152,UnityEngine.Screen.height/1.1035f,59,59), "", ClosePopUpStyle)){
-			UnityEngine.Application.LoadLevel (UnityEngine.PlayerPrefs.GetString ("loadedLevel"));
+		if (GUI.Button (new Rect(1152,Screen.height/1.1035f,59,59), "", ClosePopUpStyle)){
+			Application.LoadLevel (PlayerPrefs.GetString ("loadedLevel"));
 		}
 		// center three buttons
-		UnityEngine.GUI.BeginGroup (new UnityEngine.Rect (252,UnityEngine.Screen.height/4.37f,890,UnityEngine.Screen.height/1.578f)); // 0 - back plate
+		GUI.BeginGroup (new Rect (252,Screen.height/4.37f,890,Screen.height/1.578f)); // 0 - back plate
 		// end A Button Position
 		if(ButXposbool_1==false){
 			if(ButXpos_1<-100){
@@ -161,8 +163,8 @@ public partial class MainGUIScript1280_800 : UnityEngine.MonoBehaviour {
 			}
 		}
 		if(ButXposbool_1==true){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (10+ButXpos_1,UnityEngine.Screen.height/26.6667f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), DiskButTexture);
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (10+ButXpos_1,UnityEngine.Screen.height/3.4782f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), RadioButTexture);	
+			GUI.DrawTexture (new Rect (10+ButXpos_1,Screen.height/26.6667f,Screen.width/6.36f,Screen.width/6.36f), DiskButTexture);
+			GUI.DrawTexture (new Rect (10+ButXpos_1,Screen.height/3.4782f,Screen.width/6.36f,Screen.width/6.36f), RadioButTexture);	
 			if(ButXpos_1>0){
 				ButXposbool_1=false;				
 			}
@@ -174,7 +176,7 @@ public partial class MainGUIScript1280_800 : UnityEngine.MonoBehaviour {
 			}
 		}
 		if(ButXpos_A1posbool_1==true){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (236+ButXpos_A1pos_1,UnityEngine.Screen.height/26.6667f+ButXpos_A1pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), BluetoothButTexture);
+			GUI.DrawTexture (new Rect (236+ButXpos_A1pos_1,Screen.height/26.6667f+ButXpos_A1pos_1,Screen.width/6.36f,Screen.width/6.36f), BluetoothButTexture);
 			if(ButXpos_A1pos_1>0){
 				ButXpos_A1posbool_1=false;				
 			}
@@ -186,7 +188,7 @@ public partial class MainGUIScript1280_800 : UnityEngine.MonoBehaviour {
 			}
 		}
 		if(ButXpos_A2posbool_1==true){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (236+ButXpos_A2pos_1,UnityEngine.Screen.height/3.4782f-ButXpos_A2pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), AVButTexture);
+			GUI.DrawTexture (new Rect (236+ButXpos_A2pos_1,Screen.height/3.4782f-ButXpos_A2pos_1,Screen.width/6.36f,Screen.width/6.36f), AVButTexture);
 			if(ButXpos_A2pos_1>0){
 				ButXpos_A2posbool_1=false;				
 			}
@@ -198,7 +200,7 @@ public partial class MainGUIScript1280_800 : UnityEngine.MonoBehaviour {
 			}
 		}
 		if(ButXpos_A3posbool_1==true){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (460+ButXpos_A3pos_1,UnityEngine.Screen.height/26.6667f-ButXpos_A3pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), SDBut2Texture);
+			GUI.DrawTexture (new Rect (460+ButXpos_A3pos_1,Screen.height/26.6667f-ButXpos_A3pos_1,Screen.width/6.36f,Screen.width/6.36f), SDBut2Texture);
 			if(ButXpos_A3pos_1<0){
 				ButXpos_A3posbool_1=false;				
 			}
@@ -210,7 +212,7 @@ public partial class MainGUIScript1280_800 : UnityEngine.MonoBehaviour {
 			}
 		}
 		if(ButXpos_A4posbool_1==true){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (460+ButXpos_A4pos_1,UnityEngine.Screen.height/3.4782f+ButXpos_A4pos_1,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), NavButTexture);
+			GUI.DrawTexture (new Rect (460+ButXpos_A4pos_1,Screen.height/3.4782f+ButXpos_A4pos_1,Screen.width/6.36f,Screen.width/6.36f), NavButTexture);
 			if(ButXpos_A4pos_1<0){
 				ButXpos_A4posbool_1=false;				
 			}
@@ -222,8 +224,8 @@ public partial class MainGUIScript1280_800 : UnityEngine.MonoBehaviour {
 			}
 		}
 		if(ButYposbool_1==true){
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (680+ButYPos_1,UnityEngine.Screen.height/26.6667f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), SettingsButTexture);
-			UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (680+ButYPos_1,UnityEngine.Screen.height/3.4782f,UnityEngine.Screen.width/6.36f,UnityEngine.Screen.width/6.36f), USBBut2Texture);	
+			GUI.DrawTexture (new Rect (680+ButYPos_1,Screen.height/26.6667f,Screen.width/6.36f,Screen.width/6.36f), SettingsButTexture);
+			GUI.DrawTexture (new Rect (680+ButYPos_1,Screen.height/3.4782f,Screen.width/6.36f,Screen.width/6.36f), USBBut2Texture);	
 			if(ButYPos_1<0){
 				ButYposbool_1=false;				
 			}
@@ -232,11 +234,11 @@ public partial class MainGUIScript1280_800 : UnityEngine.MonoBehaviour {
 		if (TestTime == 3){
 			currentGUIMethod = MainMenu;
 		}
-		UnityEngine.GUI.EndGroup ();	
+		GUI.EndGroup ();	
 		// End
 
 		// down time bar Start
-		UnityEngine.GUI.BeginGroup (new UnityEngine.Rect (252,UnityEngine.Screen.height/1.32231f,890,UnityEngine.Screen.height/8.88889f)); // 1 - time bar
+		GUI.BeginGroup (new Rect (252,Screen.height/1.32231f,890,Screen.height/8.88889f)); // 1 - time bar
 			// Next Page Time Bar
 			if(menu2scenebool_1 == false){
 				if(TimeBarMove_1 > 50){
@@ -244,26 +246,26 @@ public partial class MainGUIScript1280_800 : UnityEngine.MonoBehaviour {
 				}
 			}
 			if(menu2scenebool_1 == true){			
-				UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (13,0 + TimeBarMove_1,UnityEngine.Screen.width/7.3143f,UnityEngine.Screen.height/8.72728f), PageBut2Texture);
-				UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (169,0 + TimeBarMove_1,UnityEngine.Screen.width/2.327272f,UnityEngine.Screen.height/8.72728f), TimeBasePlate);
-				UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (705,0 + TimeBarMove_1,UnityEngine.Screen.width/7.3143f,UnityEngine.Screen.height/8.72728f), EquButTexture);	
+				GUI.DrawTexture (new Rect (13,0 + TimeBarMove_1,Screen.width/7.3143f,Screen.height/8.72728f), PageBut2Texture);
+				GUI.DrawTexture (new Rect (169,0 + TimeBarMove_1,Screen.width/2.327272f,Screen.height/8.72728f), TimeBasePlate);
+				GUI.DrawTexture (new Rect (705,0 + TimeBarMove_1,Screen.width/7.3143f,Screen.height/8.72728f), EquButTexture);	
 				if(System.DateTime.Now.Millisecond <500){
-					UnityEngine.GUI.Label(new UnityEngine.Rect (608,10+ TimeBarMove_1,10,UnityEngine.Screen.height/15.36f), ":", TimeStyle);
+					GUI.Label(new Rect (608,10+ TimeBarMove_1,10,Screen.height/15.36f), ":", TimeStyle);
 				}
-				UnityEngine.GUI.Label (new UnityEngine.Rect (181, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 80,50), MonthName, TimeStyle);
-				UnityEngine.GUI.Label (new UnityEngine.Rect (270, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 28,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Day.ToString(), TimeStyle);
-				UnityEngine.GUI.Label (new UnityEngine.Rect (301, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 10,UnityEngine.Screen.height/15.36f), ",", TimeStyle);
-				UnityEngine.GUI.Label (new UnityEngine.Rect (316, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 80,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Year.ToString(), TimeStyle);
-				UnityEngine.GUI.Label (new UnityEngine.Rect (411, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 140,UnityEngine.Screen.height/15.36f), System.DateTime.Now.DayOfWeek.ToString(), TimeStyle);
+				GUI.Label (new Rect (181, (Screen.height/80f) + TimeBarMove_1, 80,50), MonthName, TimeStyle);
+				GUI.Label (new Rect (270, (Screen.height/80f) + TimeBarMove_1, 28,Screen.height/15.36f), System.DateTime.Now.Day.ToString(), TimeStyle);
+				GUI.Label (new Rect (301, (Screen.height/80f) + TimeBarMove_1, 10,Screen.height/15.36f), ",", TimeStyle);
+				GUI.Label (new Rect (316, (Screen.height/80f) + TimeBarMove_1, 80,Screen.height/15.36f), System.DateTime.Now.Year.ToString(), TimeStyle);
+				GUI.Label (new Rect (411, (Screen.height/80f) + TimeBarMove_1, 140,Screen.height/15.36f), System.DateTime.Now.DayOfWeek.ToString(), TimeStyle);
 				
-				UnityEngine.GUI.Label (new UnityEngine.Rect (576, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 30,UnityEngine.Screen.height/15.36f), curHour.ToString("00"), TimeStyle);
-				UnityEngine.GUI.Label (new UnityEngine.Rect (631, (UnityEngine.Screen.height/80f) + TimeBarMove_1, 30,UnityEngine.Screen.height/15.36f), System.DateTime.Now.Minute.ToString("00"), TimeStyle);
-				UnityEngine.GUI.Label (new UnityEngine.Rect (664, (UnityEngine.Screen.height/32f) + TimeBarMove_1, 35,30), System.DateTime.Now.ToString("tt"), TimeAMStyle);
+				GUI.Label (new Rect (576, (Screen.height/80f) + TimeBarMove_1, 30,Screen.height/15.36f), curHour.ToString("00"), TimeStyle);
+				GUI.Label (new Rect (631, (Screen.height/80f) + TimeBarMove_1, 30,Screen.height/15.36f), System.DateTime.Now.Minute.ToString("00"), TimeStyle);
+				GUI.Label (new Rect (664, (Screen.height/32f) + TimeBarMove_1, 35,30), System.DateTime.Now.ToString("tt"), TimeAMStyle);
 				if(TimeBarMove_1 < 0){
 					menu2scenebool_1 = false;
 				}
 			}
-		UnityEngine.GUI.EndGroup ();
+		GUI.EndGroup ();
 		// End
 	}
 	
@@ -272,48 +274,48 @@ public partial class MainGUIScript1280_800 : UnityEngine.MonoBehaviour {
 		// Common Function for JAZZ_AUDIO_FRQ and JAZZ_MENU
 		CommonFunctionJAFandJMA ();			
 		// Audio Balance 
-		UnityEngine.GUI.DrawTexture (new UnityEngine.Rect (568,UnityEngine.Screen.height/2.174f,208,188), EquaBalanceTexture);
+		GUI.DrawTexture (new Rect (568,Screen.height/2.174f,208,188), EquaBalanceTexture);
 		
 		// Adjustvalue
-		UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(1020,UnityEngine.Screen.height/2.2f,53,169), EquaAdjbaseplate);
-		UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(1010,JazzPoint,76,27), EquaAdjKnob);		
+		GUI.DrawTexture(new Rect(1020,Screen.height/2.2f,53,169), EquaAdjbaseplate);
+		GUI.DrawTexture(new Rect(1010,JazzPoint,76,27), EquaAdjKnob);		
 		// Top Label
-		UnityEngine.GUI.Label (new UnityEngine.Rect (546,UnityEngine.Screen.height/3.1f,250,50), "Fader:0 Balance: 0", TimeAMStyle);
-		UnityEngine.GUI.Button(new UnityEngine.Rect(639,UnityEngine.Screen.height/2.7027f,72,72),"", ArrowTopStyle);
-		UnityEngine.GUI.Button(new UnityEngine.Rect(639,UnityEngine.Screen.height/1.44145f,72,72),"", ArrowBottomStyle);
-		UnityEngine.GUI.Button(new UnityEngine.Rect(496,UnityEngine.Screen.height/1.8826f,72,72),"", ArrowLeftStyle);
-		UnityEngine.GUI.Button(new UnityEngine.Rect(772,UnityEngine.Screen.height/1.8826f,72,72),"", ArrowRightStyle);
+		GUI.Label (new Rect (546,Screen.height/3.1f,250,50), "Fader:0 Balance: 0", TimeAMStyle);
+		GUI.Button(new Rect(639,Screen.height/2.7027f,72,72),"", ArrowTopStyle);
+		GUI.Button(new Rect(639,Screen.height/1.44145f,72,72),"", ArrowBottomStyle);
+		GUI.Button(new Rect(496,Screen.height/1.8826f,72,72),"", ArrowLeftStyle);
+		GUI.Button(new Rect(772,Screen.height/1.8826f,72,72),"", ArrowRightStyle);
 		// Mid Label for adjust value
-		UnityEngine.GUI.Label (new UnityEngine.Rect (993,UnityEngine.Screen.height/3.042f,100,50), "sub", TimeAMStyle);
+		GUI.Label (new Rect (993,Screen.height/3.042f,100,50), "sub", TimeAMStyle);
 		// Plus and Minus Buttons
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect(1008,UnityEngine.Screen.height/2.67f,76,76),"", PlusSignStyle)){
+		if (GUI.Button(new Rect(1008,Screen.height/2.67f,76,76),"", PlusSignStyle)){
 			if(Jazzvalue<24){
 				Jazzvalue = Jazzvalue+1;
 				JazzPoint = JazzPoint - 2.95f;
-				UnityEngine.Debug.Log(Jazzvalue.ToString());		
+				Debug.Log(Jazzvalue.ToString());		
 			}
 		}		
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect(1010,UnityEngine.Screen.height/1.5385f,76,76),"", MinusStyle)){
+		if (GUI.Button(new Rect(1010,Screen.height/1.5385f,76,76),"", MinusStyle)){
 			if(Jazzvalue>-24){
 				Jazzvalue = Jazzvalue-1;
 				JazzPoint = JazzPoint + 2.95f;	
 			}
 		}		
 		if(Jazzvalue > 0 ){
-			UnityEngine.GUI.Label (new UnityEngine.Rect (1016,UnityEngine.Screen.height/1.377f,60,50), "+"+Jazzvalue.ToString(), TimeAMStyle);
+			GUI.Label (new Rect (1016,Screen.height/1.377f,60,50), "+"+Jazzvalue.ToString(), TimeAMStyle);
 		}
 		else{
-			UnityEngine.GUI.Label (new UnityEngine.Rect (1016,UnityEngine.Screen.height/1.377f,60,50), Jazzvalue.ToString(), TimeAMStyle);
+			GUI.Label (new Rect (1016,Screen.height/1.377f,60,50), Jazzvalue.ToString(), TimeAMStyle);
 		}		
 	}
 	// Common Function for JAZZ_AUDIO_FRQ and JAZZ_MENU
 	void CommonFunctionJAFandJMA (){		
 		// Effect
-		UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0,0,UnityEngine.Screen.width,UnityEngine.Screen.height), EquaBasePlate);
+		GUI.DrawTexture(new Rect(0,0,Screen.width,Screen.height), EquaBasePlate);
 		// relative to showing the value of audio and fm
-		UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(254,UnityEngine.Screen.height/4f,887,59), EquaTopPlate);	
+		GUI.DrawTexture(new Rect(254,Screen.height/4f,887,59), EquaTopPlate);	
 		// go back to fm radio
-		if (UnityEngine.GUI.Button (new UnityEngine.Rect(340,UnityEngine.Screen.height/4f,190,56), "", EqualizerHmStyle)){
+		if (GUI.Button (new Rect(340,Screen.height/4f,190,56), "", EqualizerHmStyle)){
 			// jazz audio frequency and menu
 			if(EquaDir){
 				currentGUIMethod = RadioFirstFM1Menu;
@@ -329,16 +331,16 @@ public partial class MainGUIScript1280_800 : UnityEngine.MonoBehaviour {
 			}
 		}
 		// audio setting button  Jazz Audio Set
-		if(UnityEngine.GUI.Button(new UnityEngine.Rect(272,UnityEngine.Screen.height/2.878f,100,100),"", AudioFrequencysetStyle)){
+		if(GUI.Button(new Rect(272,Screen.height/2.878f,100,100),"", AudioFrequencysetStyle)){
 			currentGUIMethod = JazzAudioFrequencySet;
 		}
 		// Button Jazz Audio 
-		if(UnityEngine.GUI.Button(new UnityEngine.Rect(272,UnityEngine.Screen.height/2.046f,100,100),"", AudioSetStyle)){
+		if(GUI.Button(new Rect(272,Screen.height/2.046f,100,100),"", AudioSetStyle)){
 			currentGUIMethod = JazzMenuAudio;
 		}
 		// Close Button 
-		if (UnityEngine.GUI.Button (new UnityEngine.Rect(1152,UnityEngine.Screen.height/1.1035f,59,59), "", ClosePopUpStyle)){
-			UnityEngine.Application.LoadLevel (UnityEngine.PlayerPrefs.GetString ("loadedLevel"));
+		if (GUI.Button (new Rect(1152,Screen.height/1.1035f,59,59), "", ClosePopUpStyle)){
+			Application.LoadLevel (PlayerPrefs.GetString ("loadedLevel"));
 		}
 	}	
 }

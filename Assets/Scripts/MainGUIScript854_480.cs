@@ -444,12 +444,12 @@ public class MainGUIScript854_480 : MonoBehaviour
 		if (ButXpos_A3pos < 200f && !ButXpos_A3posbool)
 		{
 			ButXpos_A3pos += 3f;
-			UnityEngine.Debug.Log("123");
+			Debug.Log("123");
 		}
 		if (ButXpos_A3pos > 0f && ButXpos_A3posbool)
 		{
 			ButXpos_A3pos -= 3f;
-			UnityEngine.Debug.Log("456");
+			Debug.Log("456");
 		}
 	}
 
@@ -458,12 +458,12 @@ public class MainGUIScript854_480 : MonoBehaviour
 		if (ButXpos_A4pos < 200f && !ButXpos_A4posbool)
 		{
 			ButXpos_A4pos += 3f;
-			UnityEngine.Debug.Log("123");
+			Debug.Log("123");
 		}
 		if (ButXpos_A4pos > 0f && ButXpos_A4posbool)
 		{
 			ButXpos_A4pos -= 3f;
-			UnityEngine.Debug.Log("456");
+			Debug.Log("456");
 		}
 	}
 
@@ -532,12 +532,12 @@ public class MainGUIScript854_480 : MonoBehaviour
 		if (ButXpos_A3pos_1 < 200f && !ButXpos_A3posbool_1)
 		{
 			ButXpos_A3pos_1 += 3f;
-			UnityEngine.Debug.Log("123");
+			Debug.Log("123");
 		}
 		if (ButXpos_A3pos_1 > 0f && ButXpos_A3posbool_1)
 		{
 			ButXpos_A3pos_1 -= 3f;
-			UnityEngine.Debug.Log("456");
+			Debug.Log("456");
 		}
 	}
 
@@ -546,12 +546,12 @@ public class MainGUIScript854_480 : MonoBehaviour
 		if (ButXpos_A4pos_1 < 200f && !ButXpos_A4posbool_1)
 		{
 			ButXpos_A4pos_1 += 3f;
-			UnityEngine.Debug.Log("123");
+			Debug.Log("123");
 		}
 		if (ButXpos_A4pos_1 > 0f && ButXpos_A4posbool_1)
 		{
 			ButXpos_A4pos_1 -= 3f;
-			UnityEngine.Debug.Log("456");
+			Debug.Log("456");
 		}
 	}
 
@@ -568,7 +568,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), BasePlate);
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 		GUI.BeginGroup(new Rect(180f, 90f, 565f, 325f));
 		if (!ButXposbool)
@@ -719,7 +719,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), BasePlate);
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 		GUI.BeginGroup(new Rect(180f, 90f, 565f, 325f));
 		if (!ButXposbool_1)
@@ -874,7 +874,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), BasePlate);
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 		GUI.BeginGroup(new Rect(180f, 90f, 565f, 325f));
 		if (!ButXposbool_1 && ButXpos_1 < -100f)
@@ -1019,7 +1019,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		{
 			Jazzvalue++;
 			JazzPoint -= 1.6875f;
-			UnityEngine.Debug.Log(Jazzvalue.ToString());
+			Debug.Log(Jazzvalue.ToString());
 		}
 		if (GUI.Button(new Rect(626f, 310f, 55f, 55f), string.Empty, MinusStyle) && Jazzvalue > -24)
 		{
@@ -1041,7 +1041,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		GUI.Button(new Rect(200f, 205f, 65f, 65f), string.Empty, AudioSetStyle);
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 	}
 
@@ -1090,7 +1090,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		{
 			Jazz_HPF++;
 			JazzPoint_HPF -= 6.5455f;
-			UnityEngine.Debug.Log(Jazz_HPF.ToString());
+			Debug.Log(Jazz_HPF.ToString());
 		}
 		if (GUI.Button(new Rect(647f, 280f, 55f, 55f), string.Empty, MinusStyle) && Jazz_HPF > 8)
 		{
@@ -1105,7 +1105,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		{
 			Jazz_Bass++;
 			JazzPoint_Bass -= 2.4828f;
-			UnityEngine.Debug.Log(Jazz_Bass.ToString());
+			Debug.Log(Jazz_Bass.ToString());
 		}
 		if (GUI.Button(new Rect(305f, 280f, 55f, 55f), string.Empty, MinusStyle) && Jazz_Bass > -14)
 		{
@@ -1127,7 +1127,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		{
 			Jazz_Mild++;
 			JazzPoint_Mild -= 2.4828f;
-			UnityEngine.Debug.Log(Jazz_Mild.ToString());
+			Debug.Log(Jazz_Mild.ToString());
 		}
 		if (GUI.Button(new Rect(370f, 280f, 55f, 55f), string.Empty, MinusStyle) && Jazz_Mild > -14)
 		{
@@ -1149,7 +1149,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		{
 			Jazz_Treble++;
 			JazzPoint_Treble -= 2.4828f;
-			UnityEngine.Debug.Log(Jazz_Treble.ToString());
+			Debug.Log(Jazz_Treble.ToString());
 		}
 		if (GUI.Button(new Rect(435f, 280f, 55f, 55f), string.Empty, MinusStyle) && Jazz_Treble > -14)
 		{
@@ -1171,7 +1171,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		{
 			Jazz_LPF += 10;
 			JazzPoint_LPF -= 6.5455f;
-			UnityEngine.Debug.Log(Jazz_LPF.ToString());
+			Debug.Log(Jazz_LPF.ToString());
 		}
 		if (GUI.Button(new Rect(520f, 280f, 55f, 55f), string.Empty, MinusStyle) && Jazz_LPF > 40)
 		{
@@ -1246,7 +1246,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		}
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 	}
 
@@ -1483,9 +1483,9 @@ public class MainGUIScript854_480 : MonoBehaviour
 			ChannalAdjBarPointerScale = 710f;
 			CurStationCode = 109f;
 		}
-		if (UnityEngine.Input.GetKeyDown(KeyCode.Escape))
+		if (Input.GetKeyDown(KeyCode.Escape))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 	}
 
@@ -1668,7 +1668,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		GUI.Label(new Rect(570f, 370f, 35f, 30f), System.DateTime.Now.ToString("tt"), TimeAMStyle);
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 	}
 
@@ -1961,7 +1961,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		GUI.Label(new Rect(545f, 240f, 80f, 50f), "MHz", StationCodeStyle);
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 	}
 
@@ -2052,7 +2052,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		GUI.Label(new Rect(545f, 240f, 80f, 50f), "MHz", StationCodeStyle);
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 	}
 
@@ -2143,7 +2143,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		GUI.Label(new Rect(545f, 240f, 80f, 50f), "MHz", StationCodeStyle);
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 	}
 
@@ -2234,7 +2234,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		GUI.Label(new Rect(545f, 240f, 80f, 50f), "KHz", StationCodeStyle);
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 	}
 
@@ -2325,7 +2325,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		GUI.Label(new Rect(545f, 240f, 80f, 50f), "KHz", StationCodeStyle);
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 	}
 
@@ -2340,7 +2340,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		}
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 	}
 
@@ -2355,7 +2355,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		}
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 	}
 
@@ -2398,7 +2398,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 	{
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 		if (RadioChannal == 2)
 		{
@@ -2740,7 +2740,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		GUI.EndGroup();
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 	}
 
@@ -3046,7 +3046,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		}
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))
 		{
-			UnityEngine.Application.LoadLevel(UnityEngine.PlayerPrefs.GetString("loadedLevel"));
+			Application.LoadLevel(PlayerPrefs.GetString("loadedLevel"));
 		}
 	}
 
