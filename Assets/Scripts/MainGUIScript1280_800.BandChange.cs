@@ -45,7 +45,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
             GUI.EndGroup();
             if (fm1Move == 0f)
             {
-                currentGUIMethod=new GUIMethod(RadioFM2Menu);
+                currentGUIMethod=RadioFM2Menu;
                 CurStationCode = 87.5f;
                 ChannalAdjBarPointerScale = 216.4f;
                 Tatasong.active = false;
@@ -89,7 +89,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
             GUI.EndGroup();
             if (fm1Move == 0f)
             {
-                currentGUIMethod=new GUIMethod(RadioFM3Menu);
+                currentGUIMethod=RadioFM3Menu;
                 CurStationCode = 87.5f;
                 ChannalAdjBarPointerScale = 216.4f;
                 Tatasong.active = false;
@@ -133,7 +133,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
             GUI.EndGroup();
             if (fm1Move == 0f)
             {
-                currentGUIMethod=new GUIMethod(RadioAM1Menu);
+                currentGUIMethod=RadioAM1Menu;
                 CurStationCode = 522f;
                 ChannalAdjBarPointerScale = 239.58f;
                 Tatasong.active = false;
@@ -177,7 +177,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
             GUI.EndGroup();
             if (fm1Move == 0f)
             {
-                currentGUIMethod=new GUIMethod(RadioAM2Menu);
+                currentGUIMethod=RadioAM2Menu;
                 CurStationCode = 522f;
                 ChannalAdjBarPointerScale = 239.58f;
                 Tatasong.active = false;
@@ -221,7 +221,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
             GUI.EndGroup();
             if (fm1Move == 0f)
             {
-                currentGUIMethod=new GUIMethod(RadioFirstFM1Menu);
+                currentGUIMethod=RadioFirstFM1Menu;
                 ChannalAdjBarPointerScale = 397.3f;
                 CurStationCode = 90.2f;
                 Tatasong.active = true;

@@ -472,7 +472,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
         }
         if (this.TestTime == 3f)
         {
-            this.currentGUIMethod = new GUIMethod( this.SceneTwoMenu );
+            this.currentGUIMethod = this.SceneTwoMenu;
         }
         GUI.EndGroup();
         GUI.BeginGroup( new Rect( 252f, Screen.height / 1.32231f, 890f, Screen.height / 8.88889f ) );

@@ -34,7 +34,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     public Rect guivalue = new Rect(200f, 200f, 549f, 236f);
 
-    private MainGUIScript800_480.GUIMethod currentGUIMethod;
+    private GUIMethod currentGUIMethod;
 
     public GameObject Tatasong;
 
@@ -664,7 +664,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         if (this.TestTime == 3f)
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.SceneTwoMenu);
+            this.currentGUIMethod = this.SceneTwoMenu;
         }
         GUI.EndGroup();
         GUI.BeginGroup(new Rect(167f, 360f, 530f, 50f));
@@ -819,7 +819,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         if (this.TestTime == 3f)
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.MainMenu);
+            this.currentGUIMethod = this.MainMenu;
         }
         GUI.EndGroup();
         GUI.BeginGroup(new Rect(167f, 360f, 530f, 50f));
@@ -954,7 +954,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         if (this.TestTime == 3f)
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.MainMenu);
+            this.currentGUIMethod = this.MainMenu;
         }
         GUI.EndGroup();
         GUI.BeginGroup(new Rect(168f, 360f, 530f, 50f));
@@ -995,7 +995,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         {
             if (this.EquaDir)
             {
-                this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.RadioFirstFM1Menu);
+                this.currentGUIMethod = this.RadioFirstFM1Menu;
                 this.RadioChannal = 1;
                 this.Tatasong.active = true;
                 this.CurStationCode = 90.2f;
@@ -1043,7 +1043,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         if (GUI.Button(new Rect(180f, 145f, 65f, 65f), string.Empty, this.AudioFrequencysetStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.JazzAudioFrequencySet);
+            this.currentGUIMethod = this.JazzAudioFrequencySet;
         }
         if (GUI.Button(new Rect(180f, 205f, 65f, 65f), string.Empty, this.AudioSetStyle))
         {
@@ -1070,7 +1070,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         {
             if (this.EquaDir)
             {
-                this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.RadioFirstFM1Menu);
+                this.currentGUIMethod = this.RadioFirstFM1Menu;
                 this.RadioChannal = 1;
                 this.Tatasong.active = true;
                 this.CurStationCode = 90.2f;
@@ -1284,7 +1284,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         if (GUI.Button(new Rect(180f, 205f, 65f, 65f), string.Empty, this.AudioSetStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.JazzMenuAudio);
+            this.currentGUIMethod = this.JazzMenuAudio;
         }
         if (GUI.Button(new Rect(684f, 430f, 49f, 49f), string.Empty, this.ClosePopUpStyle))
         {
@@ -1451,7 +1451,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         this.Jazzvalue = 24;
         this.JazzPoint = 221f;
         this.SoundModeString = "Pop";
-        this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.MainMenu);
+        this.currentGUIMethod = this.MainMenu;
         this.OptionTextMove = 1f;
         this.fm1Move = 1f;
         this.BasePlate = (Resources.Load("Textures/Ipad/Screen1&2/TM_Main_Baseplate_Andoid800") as Texture2D);
@@ -1541,30 +1541,30 @@ public class MainGUIScript800_480 : MonoBehaviour
         this.CommonTextures();
         if (GUI.Button(new Rect(170f, 360f, 125f, 58f), string.Empty, this.PageBut2Style))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.EffectOfScene2);
+            this.currentGUIMethod = this.EffectOfScene2;
             this.CommonEffectValues();
         }
         if (GUI.Button(new Rect(190f, 115f, 125f, 125f), string.Empty, this.DiskButStyle))
         {
             this.SceneOneMenuPOP = true;
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.PopUpSceneMenu);
+            this.currentGUIMethod = this.PopUpSceneMenu;
             this.DiskPOP = 1;
         }
         if (GUI.Button(new Rect(310f, 115f, 125f, 125f), string.Empty, this.BlueToothButStyle))
         {
             this.SceneOneMenuPOP = true;
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.PopUpSceneMenu);
+            this.currentGUIMethod = this.PopUpSceneMenu;
             this.BluetoothPOP = 1;
         }
         if (GUI.Button(new Rect(430f, 115f, 125f, 125f), string.Empty, this.SDButStyle))
         {
             this.SceneOneMenuPOP = true;
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.PopUpSceneMenu);
+            this.currentGUIMethod = this.PopUpSceneMenu;
             this.SDPOP = 1;
         }
         if (GUI.Button(new Rect(550f, 115f, 125f, 125f), string.Empty, this.SettingsButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.SettingsMenu);
+            this.currentGUIMethod = this.SettingsMenu;
             this.GeneralBool = true;
             this.settingwall_uparrow = 0f;
             this.settingwall_Downarrow = 0f;
@@ -1580,7 +1580,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         if (GUI.Button(new Rect(190f, 240f, 125f, 125f), string.Empty, this.RadioButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.RadioFirstFM1Menu);
+            this.currentGUIMethod = this.RadioFirstFM1Menu;
             this.RadioChannal = 1;
             this.Tatasong.active = true;
             this.CurStationCode = 90.2f;
@@ -1590,7 +1590,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         if (GUI.Button(new Rect(310f, 240f, 125f, 125f), string.Empty, this.AVButStyle))
         {
             this.SceneOneMenuPOP = true;
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.PopUpSceneMenu);
+            this.currentGUIMethod = this.PopUpSceneMenu;
             this.AVPOP = 1;
         }
         if (GUI.Button(new Rect(430f, 240f, 125f, 125f), string.Empty, this.NavButStyle))
@@ -1599,12 +1599,12 @@ public class MainGUIScript800_480 : MonoBehaviour
         if (GUI.Button(new Rect(550f, 240f, 125f, 125f), string.Empty, this.USBButStyle))
         {
             this.SceneOneMenuPOP = true;
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.PopUpSceneMenu);
+            this.currentGUIMethod = this.PopUpSceneMenu;
             this.USBPOP = 1;
         }
         if (GUI.Button(new Rect(580f, 360f, 125f, 58f), string.Empty, this.EquButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.JazzAudioFrequencySet);
+            this.currentGUIMethod = this.JazzAudioFrequencySet;
             this.EquaDir = true;
         }
     }
@@ -1652,42 +1652,42 @@ public class MainGUIScript800_480 : MonoBehaviour
         this.CommonTextures();
         if (GUI.Button(new Rect(170f, 360f, 125f, 58f), string.Empty, this.HomeButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.EffectOfScene1);
+            this.currentGUIMethod = this.EffectOfScene1;
             this.CommonEffectValues_1();
         }
         if (GUI.Button(new Rect(190f, 115f, 125f, 125f), string.Empty, this.DiskButStyle))
         {
             this.SceneTwoMenuPOP = true;
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.PopUpSceneMenu);
+            this.currentGUIMethod = this.PopUpSceneMenu;
             this.DiskPOP = 1;
         }
         if (GUI.Button(new Rect(310f, 115f, 125f, 125f), string.Empty, this.OFFButStyle))
         {
             this.SceneTwoMenuPOP = true;
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.PopUpSceneMenu);
+            this.currentGUIMethod = this.PopUpSceneMenu;
             this.RearOffPOP = 1;
         }
         if (GUI.Button(new Rect(430f, 125f, 125f, 125f), string.Empty, this.USBButStyle))
         {
             this.SceneTwoMenuPOP = true;
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.PopUpSceneMenu);
+            this.currentGUIMethod = this.PopUpSceneMenu;
             this.USBPOP = 1;
         }
         if (GUI.Button(new Rect(550f, 125f, 125f, 125f), string.Empty, this.AVButStyle))
         {
             this.SceneTwoMenuPOP = true;
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.PopUpSceneMenu);
+            this.currentGUIMethod = this.PopUpSceneMenu;
             this.AVPOP = 1;
         }
         if (GUI.Button(new Rect(430f, 240f, 125f, 125f), string.Empty, this.SDButStyle))
         {
             this.SceneTwoMenuPOP = true;
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.PopUpSceneMenu);
+            this.currentGUIMethod = this.PopUpSceneMenu;
             this.SDPOP = 1;
         }
         if (GUI.Button(new Rect(580f, 360f, 125f, 58f), string.Empty, this.EquButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.JazzAudioFrequencySet);
+            this.currentGUIMethod = this.JazzAudioFrequencySet;
             this.EquaDir = true;
         }
     }
@@ -1737,7 +1737,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                 {
                     this.SceneOneMenuPOP = false;
                     this.AVPOP = 0;
-                    this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.MainMenu);
+                    this.currentGUIMethod = this.MainMenu;
                 }
             }
             if (this.DiskPOP == 1)
@@ -1747,7 +1747,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                 {
                     this.SceneOneMenuPOP = false;
                     this.DiskPOP = 0;
-                    this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.MainMenu);
+                    this.currentGUIMethod = this.MainMenu;
                 }
             }
             if (this.BluetoothPOP == 1)
@@ -1757,7 +1757,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                 {
                     this.SceneOneMenuPOP = false;
                     this.BluetoothPOP = 0;
-                    this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.MainMenu);
+                    this.currentGUIMethod = this.MainMenu;
                 }
             }
             if (this.SDPOP == 1)
@@ -1767,7 +1767,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                 {
                     this.SceneOneMenuPOP = false;
                     this.SDPOP = 0;
-                    this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.MainMenu);
+                    this.currentGUIMethod = this.MainMenu;
                 }
             }
             if (this.USBPOP == 1)
@@ -1777,7 +1777,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                 {
                     this.SceneOneMenuPOP = false;
                     this.USBPOP = 0;
-                    this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.MainMenu);
+                    this.currentGUIMethod = this.MainMenu;
                 }
             }
         }
@@ -1799,7 +1799,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                 {
                     this.SceneTwoMenuPOP = false;
                     this.AVPOP = 0;
-                    this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.SceneTwoMenu);
+                    this.currentGUIMethod = this.SceneTwoMenu;
                 }
             }
             if (this.DiskPOP == 1)
@@ -1809,7 +1809,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                 {
                     this.SceneTwoMenuPOP = false;
                     this.DiskPOP = 0;
-                    this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.SceneTwoMenu);
+                    this.currentGUIMethod = this.SceneTwoMenu;
                 }
             }
             if (this.RearOffPOP == 1)
@@ -1819,7 +1819,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                 {
                     this.SceneTwoMenuPOP = false;
                     this.RearOffPOP = 0;
-                    this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.SceneTwoMenu);
+                    this.currentGUIMethod = this.SceneTwoMenu;
                 }
             }
             if (this.SDPOP == 1)
@@ -1829,7 +1829,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                 {
                     this.SceneTwoMenuPOP = false;
                     this.SDPOP = 0;
-                    this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.SceneTwoMenu);
+                    this.currentGUIMethod = this.SceneTwoMenu;
                 }
             }
             if (this.USBPOP == 1)
@@ -1839,7 +1839,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                 {
                     this.SceneTwoMenuPOP = false;
                     this.USBPOP = 0;
-                    this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.SceneTwoMenu);
+                    this.currentGUIMethod = this.SceneTwoMenu;
                 }
             }
         }
@@ -1883,14 +1883,14 @@ public class MainGUIScript800_480 : MonoBehaviour
         GUI.DrawTexture(new Rect(this.ChannalAdjBarPointerScale, 300f, 15f, 55f), this.ChannalAdjBarPointer);
         if (GUI.Button(new Rect(580f, 110f, 120f, 60f), string.Empty, this.JazzBut2Style))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.JazzAudioFrequencySet);
+            this.currentGUIMethod = this.JazzAudioFrequencySet;
             this.Tatasong.active = false;
             this.nonoice.active = false;
             this.NoiseBOOL = false;
         }
         if (GUI.Button(new Rect(230f, 115f, 120f, 55f), string.Empty, this.RadioHMBut2Style))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.EffectOfScene_Radio);
+            this.currentGUIMethod = this.EffectOfScene_Radio;
             this.CommonEffectValues_1();
             this.Tatasong.active = false;
             this.nonoice.active = false;
@@ -1910,7 +1910,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         if (GUI.Button(new Rect(167f, 355f, 134f, 55f), string.Empty, this.RadioChannalChangeStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.FM1ToFM2);
+            this.currentGUIMethod = this.FM1ToFM2;
             this.RadioChannal = 2;
             this.fm1Move = 600f;
             this.Tatasong.active = false;
@@ -1919,21 +1919,21 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         if (GUI.Button(new Rect(301f, 355f, 134f, 55f), string.Empty, this.StoreButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.StoreOptionMenu);
+            this.currentGUIMethod = this.StoreOptionMenu;
             this.Tatasong.active = false;
             this.nonoice.active = false;
             this.NoiseBOOL = false;
         }
         if (GUI.Button(new Rect(435f, 355f, 134f, 55f), string.Empty, this.EntrFreqButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.EntrFreqButMenu);
+            this.currentGUIMethod = this.EntrFreqButMenu;
             this.Tatasong.active = false;
             this.nonoice.active = false;
             this.NoiseBOOL = false;
         }
         if (GUI.Button(new Rect(569f, 355f, 134f, 55f), string.Empty, this.OptionButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.OptionButMenu);
+            this.currentGUIMethod = this.OptionButMenu;
             this.Tatasong.active = false;
             this.nonoice.active = false;
             this.OptionTextMove = 520f;
@@ -2015,12 +2015,12 @@ public class MainGUIScript800_480 : MonoBehaviour
         GUI.DrawTexture(new Rect(this.ChannalAdjBarPointerScale, 300f, 15f, 55f), this.ChannalAdjBarPointer);
         if (GUI.Button(new Rect(580f, 110f, 120f, 60f), string.Empty, this.JazzBut2Style))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.JazzAudioFrequencySet);
+            this.currentGUIMethod = this.JazzAudioFrequencySet;
             this.nonoice.active = false;
         }
         if (GUI.Button(new Rect(230f, 115f, 120f, 55f), string.Empty, this.RadioHMBut2Style))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.EffectOfScene_Radio);
+            this.currentGUIMethod = this.EffectOfScene_Radio;
             this.CommonEffectValues_1();
             this.nonoice.active = false;
         }
@@ -2032,24 +2032,24 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         if (GUI.Button(new Rect(167f, 355f, 134f, 55f), string.Empty, this.RadioChannalChangeStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.FM1ToFM2);
+            this.currentGUIMethod = this.FM1ToFM2;
             this.RadioChannal = 3;
             this.fm1Move = 600f;
             this.nonoice.active = false;
         }
         if (GUI.Button(new Rect(301f, 355f, 134f, 55f), string.Empty, this.StoreButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.StoreOptionMenu);
+            this.currentGUIMethod = this.StoreOptionMenu;
             this.nonoice.active = false;
         }
         if (GUI.Button(new Rect(435f, 355f, 134f, 55f), string.Empty, this.EntrFreqButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.EntrFreqButMenu);
+            this.currentGUIMethod = this.EntrFreqButMenu;
             this.nonoice.active = false;
         }
         if (GUI.Button(new Rect(569f, 355f, 134f, 55f), string.Empty, this.OptionButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.OptionButMenu);
+            this.currentGUIMethod = this.OptionButMenu;
             this.nonoice.active = false;
             this.OptionTextMove = 520f;
         }
@@ -2106,12 +2106,12 @@ public class MainGUIScript800_480 : MonoBehaviour
         GUI.DrawTexture(new Rect(this.ChannalAdjBarPointerScale, 300f, 15f, 55f), this.ChannalAdjBarPointer);
         if (GUI.Button(new Rect(580f, 110f, 120f, 60f), string.Empty, this.JazzBut2Style))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.JazzAudioFrequencySet);
+            this.currentGUIMethod = this.JazzAudioFrequencySet;
             this.nonoice.active = false;
         }
         if (GUI.Button(new Rect(230f, 115f, 120f, 55f), string.Empty, this.RadioHMBut2Style))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.EffectOfScene_Radio);
+            this.currentGUIMethod = this.EffectOfScene_Radio;
             this.CommonEffectValues_1();
             this.nonoice.active = false;
         }
@@ -2123,24 +2123,24 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         if (GUI.Button(new Rect(167f, 355f, 134f, 55f), string.Empty, this.RadioChannalChangeStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.FM1ToFM2);
+            this.currentGUIMethod = this.FM1ToFM2;
             this.RadioChannal = 4;
             this.fm1Move = 600f;
             this.nonoice.active = false;
         }
         if (GUI.Button(new Rect(301f, 355f, 134f, 55f), string.Empty, this.StoreButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.StoreOptionMenu);
+            this.currentGUIMethod = this.StoreOptionMenu;
             this.nonoice.active = false;
         }
         if (GUI.Button(new Rect(435f, 355f, 134f, 55f), string.Empty, this.EntrFreqButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.EntrFreqButMenu);
+            this.currentGUIMethod = this.EntrFreqButMenu;
             this.nonoice.active = false;
         }
         if (GUI.Button(new Rect(569f, 355f, 134f, 55f), string.Empty, this.OptionButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.OptionButMenu);
+            this.currentGUIMethod = this.OptionButMenu;
             this.nonoice.active = false;
             this.OptionTextMove = 520f;
         }
@@ -2197,12 +2197,12 @@ public class MainGUIScript800_480 : MonoBehaviour
         GUI.DrawTexture(new Rect(this.ChannalAdjBarPointerScale, 300f, 15f, 55f), this.ChannalAdjBarPointer);
         if (GUI.Button(new Rect(580f, 110f, 120f, 60f), string.Empty, this.JazzBut2Style))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.JazzAudioFrequencySet);
+            this.currentGUIMethod = this.JazzAudioFrequencySet;
             this.nonoice.active = false;
         }
         if (GUI.Button(new Rect(230f, 115f, 120f, 55f), string.Empty, this.RadioHMBut2Style))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.EffectOfScene_Radio);
+            this.currentGUIMethod = this.EffectOfScene_Radio;
             this.CommonEffectValues_1();
             this.nonoice.active = false;
         }
@@ -2214,24 +2214,24 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         if (GUI.Button(new Rect(167f, 355f, 134f, 55f), string.Empty, this.RadioChannalChangeStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.FM1ToFM2);
+            this.currentGUIMethod = this.FM1ToFM2;
             this.RadioChannal = 5;
             this.fm1Move = 600f;
             this.nonoice.active = false;
         }
         if (GUI.Button(new Rect(301f, 355f, 134f, 55f), string.Empty, this.StoreButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.StoreOptionMenu);
+            this.currentGUIMethod = this.StoreOptionMenu;
             this.nonoice.active = false;
         }
         if (GUI.Button(new Rect(435f, 355f, 134f, 55f), string.Empty, this.EntrFreqButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.EntrFreqButMenu);
+            this.currentGUIMethod = this.EntrFreqButMenu;
             this.nonoice.active = false;
         }
         if (GUI.Button(new Rect(569f, 355f, 134f, 55f), string.Empty, this.OptionButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.OptionButMenu);
+            this.currentGUIMethod = this.OptionButMenu;
             this.nonoice.active = false;
             this.OptionTextMove = 520f;
         }
@@ -2288,12 +2288,12 @@ public class MainGUIScript800_480 : MonoBehaviour
         GUI.DrawTexture(new Rect(this.ChannalAdjBarPointerScale, 300f, 15f, 55f), this.ChannalAdjBarPointer);
         if (GUI.Button(new Rect(580f, 110f, 120f, 60f), string.Empty, this.JazzBut2Style))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.JazzAudioFrequencySet);
+            this.currentGUIMethod = this.JazzAudioFrequencySet;
             this.nonoice.active = false;
         }
         if (GUI.Button(new Rect(230f, 115f, 120f, 55f), string.Empty, this.RadioHMBut2Style))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.EffectOfScene_Radio);
+            this.currentGUIMethod = this.EffectOfScene_Radio;
             this.CommonEffectValues_1();
             this.nonoice.active = false;
         }
@@ -2305,24 +2305,24 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         if (GUI.Button(new Rect(167f, 355f, 134f, 55f), string.Empty, this.RadioChannalChangeStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.FM1ToFM2);
+            this.currentGUIMethod = this.FM1ToFM2;
             this.RadioChannal = 1;
             this.fm1Move = 600f;
             this.nonoice.active = false;
         }
         if (GUI.Button(new Rect(301f, 355f, 134f, 55f), string.Empty, this.StoreButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.StoreOptionMenu);
+            this.currentGUIMethod = this.StoreOptionMenu;
             this.nonoice.active = false;
         }
         if (GUI.Button(new Rect(435f, 355f, 134f, 55f), string.Empty, this.EntrFreqButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.EntrFreqButMenu);
+            this.currentGUIMethod = this.EntrFreqButMenu;
             this.nonoice.active = false;
         }
         if (GUI.Button(new Rect(569f, 355f, 134f, 55f), string.Empty, this.OptionButStyle))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.OptionButMenu);
+            this.currentGUIMethod = this.OptionButMenu;
             this.nonoice.active = false;
             this.OptionTextMove = 520f;
         }
@@ -2405,32 +2405,32 @@ public class MainGUIScript800_480 : MonoBehaviour
     {
         if (this.RadioChannal == 1)
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.RadioFirstFM1Menu);
+            this.currentGUIMethod = this.RadioFirstFM1Menu;
             this.nonoice.active = false;
             this.Tatasong.active = true;
             this.NoiseBOOL = true;
         }
         else if (this.RadioChannal == 2)
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.RadioFM2Menu);
+            this.currentGUIMethod = this.RadioFM2Menu;
             this.nonoice.active = true;
             this.Tatasong.active = false;
         }
         else if (this.RadioChannal == 3)
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.RadioFM3Menu);
+            this.currentGUIMethod = this.RadioFM3Menu;
             this.nonoice.active = true;
             this.Tatasong.active = false;
         }
         else if (this.RadioChannal == 4)
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.RadioAM1Menu);
+            this.currentGUIMethod = this.RadioAM1Menu;
             this.nonoice.active = true;
             this.Tatasong.active = false;
         }
         else if (this.RadioChannal == 5)
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.RadioAM2Menu);
+            this.currentGUIMethod = this.RadioAM2Menu;
             this.nonoice.active = true;
             this.Tatasong.active = false;
         }
@@ -2479,7 +2479,7 @@ public class MainGUIScript800_480 : MonoBehaviour
             GUI.EndGroup();
             if (this.fm1Move == 0f)
             {
-                this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.RadioFM2Menu);
+                this.currentGUIMethod = this.RadioFM2Menu;
                 this.CurStationCode = 87.5f;
                 this.ChannalAdjBarPointerScale = 189.7f;
                 this.Tatasong.active = false;
@@ -2523,7 +2523,7 @@ public class MainGUIScript800_480 : MonoBehaviour
             GUI.EndGroup();
             if (this.fm1Move == 0f)
             {
-                this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.RadioFM3Menu);
+                this.currentGUIMethod = this.RadioFM3Menu;
                 this.CurStationCode = 87.5f;
                 this.ChannalAdjBarPointerScale = 189.7f;
                 this.Tatasong.active = false;
@@ -2567,7 +2567,7 @@ public class MainGUIScript800_480 : MonoBehaviour
             GUI.EndGroup();
             if (this.fm1Move == 0f)
             {
-                this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.RadioAM1Menu);
+                this.currentGUIMethod = this.RadioAM1Menu;
                 this.CurStationCode = 522f;
                 this.ChannalAdjBarPointerScale = 206.9f;
                 this.Tatasong.active = false;
@@ -2611,7 +2611,7 @@ public class MainGUIScript800_480 : MonoBehaviour
             GUI.EndGroup();
             if (this.fm1Move == 0f)
             {
-                this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.RadioAM2Menu);
+                this.currentGUIMethod = this.RadioAM2Menu;
                 this.CurStationCode = 522f;
                 this.ChannalAdjBarPointerScale = 206.9f;
                 this.Tatasong.active = false;
@@ -2655,7 +2655,7 @@ public class MainGUIScript800_480 : MonoBehaviour
             GUI.EndGroup();
             if (this.fm1Move == 0f)
             {
-                this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.RadioFirstFM1Menu);
+                this.currentGUIMethod = this.RadioFirstFM1Menu;
                 this.ChannalAdjBarPointerScale = 252.1997f;
                 this.CurStationCode = 90.2f;
                 this.Tatasong.active = true;
@@ -3067,7 +3067,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         if (GUI.Button(new Rect(230f, 119f, 122f, 35f), string.Empty, GUIStyle.none))
         {
-            this.currentGUIMethod = new MainGUIScript800_480.GUIMethod(this.MainMenu);
+            this.currentGUIMethod = this.MainMenu;
             this.GeneralBool = false;
             this.BlueBool = false;
             this.TimeBool = false;

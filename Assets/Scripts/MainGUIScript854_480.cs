@@ -31,7 +31,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 
 	private bool ButXpos_A4posbool_1;
 
-	private MainGUIScript854_480.GUIMethod currentGUIMethod;
+	private GUIMethod currentGUIMethod;
 
 	private string MonthName;
 

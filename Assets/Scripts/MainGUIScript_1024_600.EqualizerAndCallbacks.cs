@@ -25,7 +25,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
         {
             if (EquaDir == true)
             {
-                currentGUIMethod = new GUIMethod(RadioFirstFM1Menu);
+                currentGUIMethod = RadioFirstFM1Menu;
                 RadioChannal = 1;
                 Tatasong.active = true;
                 CurStationCode = 90.2F;
@@ -327,7 +327,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 
         if (GUI.Button(new Rect(230, Screen.height / 2.1429f, 90, 90), string.Empty, AudioSetStyle))
         {
-            currentGUIMethod = new GUIMethod(JazzMenuAudio);
+            currentGUIMethod = JazzMenuAudio;
         }
 
     }
@@ -500,7 +500,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
         Jazzvalue = 24;
         JazzPoint = 254f;
         SoundModeString = "Pop";
-        currentGUIMethod = new GUIMethod(MainMenu);
+        currentGUIMethod = MainMenu;
         OptionTextMove = 1;
         fm1Move = 1;
 

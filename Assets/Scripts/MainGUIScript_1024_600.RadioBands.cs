@@ -16,7 +16,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 		
 		if(GUI.Button (new Rect (740,Screen.height/5.45455f, 154,71), string.Empty,JazzBut2Style))
 		{
-			this.currentGUIMethod=new GUIMethod(JazzAudioFrequencySet);
+			currentGUIMethod=JazzAudioFrequencySet;
 			nonoice.active=false;
 		}				
 	       	
@@ -26,7 +26,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 		
 		if(GUI.Button (new Rect (300f,Screen.height/5.35714f, 176,71), string.Empty,RadioHMBut2Style))
 		{
-			this.currentGUIMethod=new GUIMethod(EffectOfScene_Radio);			
+			currentGUIMethod=EffectOfScene_Radio;			
 			CommonEffectValues_1();			
 			nonoice.active=false;
 		}	
@@ -47,7 +47,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 		
 		if(GUI.Button (new Rect (215f,Screen.height/1.4f, 170,70), string.Empty,RadioChannalChangeStyle))
 		{
-			this.currentGUIMethod=new GUIMethod(FM1ToFM2);	
+			currentGUIMethod=FM1ToFM2;	
 			RadioChannal=3;
 			fm1Move=600;
 			nonoice.active=false;
@@ -55,19 +55,19 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
         
 		if(GUI.Button (new Rect (385,Screen.height/1.4f, 170,70), string.Empty,StoreButStyle))
 		{
-			this.currentGUIMethod=new GUIMethod(StoreOptionMenu);
+			currentGUIMethod=StoreOptionMenu;
 			nonoice.active=false;
 		}
         
 		if(GUI.Button (new Rect (555,Screen.height/1.4f, 171,70), string.Empty,EntrFreqButStyle))
 		{
-			this.currentGUIMethod=new GUIMethod(EntrFreqButMenu);
+			currentGUIMethod=EntrFreqButMenu;
 			nonoice.active=false;
 		}
         
 		if(GUI.Button (new Rect (726,Screen.height/1.4f, 170,70), string.Empty,OptionButStyle))
 		{
-			this.currentGUIMethod=new GUIMethod(OptionButMenu);
+			currentGUIMethod=OptionButMenu;
 			nonoice.active=false;
 			OptionTextMove=520;
 		}
@@ -147,7 +147,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 		
 		if(GUI.Button (new Rect (740,Screen.height/5.45455f, 154,71), string.Empty,JazzBut2Style))
 		{
-			this.currentGUIMethod=new GUIMethod(JazzAudioFrequencySet);
+			currentGUIMethod=JazzAudioFrequencySet;
 			nonoice.active=false;
 		}				
 		
@@ -157,7 +157,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 		
 		if(GUI.Button (new Rect (300f,Screen.height/5.35714f, 176,71), string.Empty,RadioHMBut2Style))
 		{
-			this.currentGUIMethod=new GUIMethod(EffectOfScene_Radio);			
+			currentGUIMethod=EffectOfScene_Radio;			
 			CommonEffectValues_1();			
 			nonoice.active=false;
 		}	
@@ -178,7 +178,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 		
 		if(GUI.Button (new Rect (215,Screen.height/1.4f, 170,70), string.Empty,RadioChannalChangeStyle))
 		{
-			this.currentGUIMethod=new GUIMethod(FM1ToFM2);
+			currentGUIMethod=FM1ToFM2;
 			RadioChannal=4;
 			fm1Move=600;
 			nonoice.active=false;
@@ -186,19 +186,19 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
         
 		if(GUI.Button (new Rect (385,Screen.height/1.4f, 170,70), string.Empty,StoreButStyle))
 		{
-			this.currentGUIMethod=new GUIMethod(StoreOptionMenu);
+			currentGUIMethod=StoreOptionMenu;
 			nonoice.active=false;
 		}
         
 		if(GUI.Button (new Rect (555,Screen.height/1.4f, 171,70), string.Empty,EntrFreqButStyle))
 		{
-			this.currentGUIMethod=new GUIMethod(EntrFreqButMenu);
+			currentGUIMethod=EntrFreqButMenu;
 			nonoice.active=false;
 		}
         
 		if(GUI.Button (new Rect (726,Screen.height/1.4f, 170,70), string.Empty,OptionButStyle))
 		{
-			this.currentGUIMethod=new GUIMethod(OptionButMenu);
+			currentGUIMethod=OptionButMenu;
 			nonoice.active=false;
 			OptionTextMove=520;
 		}
@@ -278,7 +278,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 		
 		if(GUI.Button (new Rect (740,Screen.height/5.45455f, 154,71), string.Empty,JazzBut2Style))
 		{
-			this.currentGUIMethod=new GUIMethod(JazzAudioFrequencySet);
+			currentGUIMethod=JazzAudioFrequencySet;
 			nonoice.active=false;
 		}				
 	       	
@@ -288,7 +288,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 		
 		if(GUI.Button (new Rect (300f,Screen.height/5.35714f, 176,71), string.Empty,RadioHMBut2Style))
 		{
-			this.currentGUIMethod=new GUIMethod(EffectOfScene_Radio);			
+			currentGUIMethod=EffectOfScene_Radio;			
 			CommonEffectValues_1();			
 			nonoice.active=false;
 		}	
@@ -309,7 +309,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 		
 		if(GUI.Button (new Rect (215f,Screen.height/1.4f, 170,70), string.Empty,RadioChannalChangeStyle))
 		{
-			this.currentGUIMethod=new GUIMethod(FM1ToFM2);	
+			currentGUIMethod=FM1ToFM2;	
 			RadioChannal=5;	
 			fm1Move=600;
 			nonoice.active=false;
@@ -317,19 +317,19 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
         
 		if(GUI.Button (new Rect (385,Screen.height/1.4f, 170,70), string.Empty,StoreButStyle))
 		{
-			this.currentGUIMethod=new GUIMethod(StoreOptionMenu);
+			currentGUIMethod=StoreOptionMenu;
 			nonoice.active=false;
 		}
         
 		if(GUI.Button (new Rect (555,Screen.height/1.4f, 171,70), string.Empty,EntrFreqButStyle))
 		{
-			this.currentGUIMethod=new GUIMethod(EntrFreqButMenu);
+			currentGUIMethod=EntrFreqButMenu;
 			nonoice.active=false;
 		}
         
 		if(GUI.Button (new Rect (726,Screen.height/1.4f, 170,70), string.Empty,OptionButStyle))
 		{
-			this.currentGUIMethod=new GUIMethod(OptionButMenu);
+			currentGUIMethod=OptionButMenu;
 			nonoice.active=false;
 			OptionTextMove=520;
 		}
@@ -410,7 +410,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 		
 		if(GUI.Button (new Rect (740,Screen.height/5.45455f, 154,71), string.Empty,JazzBut2Style))
 		{
-			this.currentGUIMethod=new GUIMethod(JazzAudioFrequencySet);
+			currentGUIMethod=JazzAudioFrequencySet;
 			nonoice.active=false;
 		}				
 	       	
@@ -420,7 +420,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 		
 		if(GUI.Button (new Rect (300f,Screen.height/5.35714f, 176,71), string.Empty,RadioHMBut2Style))
 		{
-			this.currentGUIMethod=new GUIMethod(EffectOfScene_Radio);			
+			currentGUIMethod=EffectOfScene_Radio;			
 			CommonEffectValues_1();			
 			nonoice.active=false;
 		}	
@@ -441,7 +441,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 		
 		if(GUI.Button (new Rect (215f,Screen.height/1.4f, 170,70), string.Empty,RadioChannalChangeStyle))
 		{
-			this.currentGUIMethod=new GUIMethod(FM1ToFM2);	
+			currentGUIMethod=FM1ToFM2;	
 			RadioChannal=1;
 			fm1Move=600;
 			nonoice.active=false;
@@ -449,19 +449,19 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
         
 		if(GUI.Button (new Rect (385,Screen.height/1.4f, 170,70), string.Empty,StoreButStyle))
 		{
-			this.currentGUIMethod=new GUIMethod(StoreOptionMenu);
+			currentGUIMethod=StoreOptionMenu;
 			nonoice.active=false;
 		}
         
 		if(GUI.Button (new Rect (555,Screen.height/1.4f, 171,70), string.Empty,EntrFreqButStyle))
 		{
-			this.currentGUIMethod=new GUIMethod(EntrFreqButMenu);
+			currentGUIMethod=EntrFreqButMenu;
 			nonoice.active=false;
 		}
         
 		if(GUI.Button (new Rect (726,Screen.height/1.4f, 170,70), string.Empty,OptionButStyle))
 		{
-			this.currentGUIMethod=new GUIMethod(OptionButMenu);
+			currentGUIMethod=OptionButMenu;
 			nonoice.active=false;
 			OptionTextMove=520;
 		}
@@ -580,28 +580,28 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 	void CommonStoreCancelMennu()
 	{
 		if(RadioChannal==1){
-			this.currentGUIMethod=new GUIMethod(RadioFirstFM1Menu);
+			currentGUIMethod=RadioFirstFM1Menu;
 			nonoice.active=false;
 			Tatasong.active=true;
 			NoiseBOOL=true;
 		}else 
 		if(RadioChannal==2){
-			this.currentGUIMethod=new GUIMethod(RadioFM2Menu);
+			currentGUIMethod=RadioFM2Menu;
 			nonoice.active=true;
 			Tatasong.active=false;
 		}else
 		if(RadioChannal==3){					
-			this.currentGUIMethod=new GUIMethod(RadioFM3Menu);
+			currentGUIMethod=RadioFM3Menu;
 			nonoice.active=true;
 			Tatasong.active=false;
 		}else
 		if(RadioChannal==4){					
-			this.currentGUIMethod=new GUIMethod(RadioAM1Menu);
+			currentGUIMethod=RadioAM1Menu;
 			nonoice.active=true;
 			Tatasong.active=false;
 		}else
 		if(RadioChannal==5){					
-			this.currentGUIMethod=new GUIMethod(RadioAM2Menu);
+			currentGUIMethod=RadioAM2Menu;
 			nonoice.active=true;
 			Tatasong.active=false;
 		}
