@@ -1,8 +1,6 @@
-using System;
 using UnityEngine;
 
-[global::System.Serializable]
-public partial class GyroRotate : MonoBehaviour
+public class GyroRotate : MonoBehaviour
 {
     private bool gyroBool;
     private Gyroscope gyro;

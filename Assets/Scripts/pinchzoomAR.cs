@@ -1,8 +1,6 @@
-using System;
 using UnityEngine;
 
-[global::System.Serializable]
-public partial class pinchzoomAR : MonoBehaviour
+public class pinchzoomAR : MonoBehaviour
 {
     public GameObject car;
     public float scaleFactor;
@@ -32,88 +30,36 @@ public partial class pinchzoomAR : MonoBehaviour
             
             if (!(touchZero.position.x >= touchOne.position.x))
             {
-                float scaleX = (
-                    (
-                        this.car.transform.localScale.x - (
-                            (
-                                touchZero.deltaPosition.x - touchOne.deltaPosition.x
-                            ) / this.scaleFactor
-                        )
-                    )
-                );
                 var temp = this.car.transform.localScale;
-                temp.x = scaleX;
+                temp.x -= (touchZero.deltaPosition.x - touchOne.deltaPosition.x) / this.scaleFactor;
 
                 this.car.transform.localScale = temp;
 
-                float scaleY = (
-                    (
-                        this.car.transform.localScale.y - (
-                            (
-                                touchZero.deltaPosition.x - touchOne.deltaPosition.x
-                            ) / this.scaleFactor
-                        )
-                    )
-                );
                 temp = this.car.transform.localScale;
-                temp.y = scaleY;
+                temp.y -= (touchZero.deltaPosition.x - touchOne.deltaPosition.x) / this.scaleFactor;
 
                 this.car.transform.localScale = temp;
 
-                float scaleZ = (
-                    (
-                    this.car.transform.localScale.z - (
-                    (
-                        touchZero.deltaPosition.x - touchOne.deltaPosition.x
-                    ) / this.scaleFactor)
-                    )
-                );
                 temp = this.car.transform.localScale;
-                temp.z = scaleZ;
+                temp.z -= (touchZero.deltaPosition.x - touchOne.deltaPosition.x) / this.scaleFactor;
 
                 this.car.transform.localScale = temp;
 
             }
             if (!(touchZero.position.x <= touchOne.position.x))
             {
-                float scaleX = (
-                    (
-                            this.car.transform.localScale.x + (
-                                (
-                                    touchZero.deltaPosition.x - touchOne.deltaPosition.x
-                                ) / this.scaleFactor
-                            )
-                        )
-                    );
                 var temp = this.car.transform.localScale;
-                temp.x = scaleX;
+                temp.x += (touchZero.deltaPosition.x - touchOne.deltaPosition.x) / this.scaleFactor;
 
                 this.car.transform.localScale = temp;
 
-                float scaleY = (
-                        (
-                            this.car.transform.localScale.y + (
-                                (
-                                    touchZero.deltaPosition.x - touchOne.deltaPosition.x
-                                ) / this.scaleFactor
-                            )
-                        )
-                    );
                 temp = this.car.transform.localScale;
-                temp.y = scaleY;
+                temp.y += (touchZero.deltaPosition.x - touchOne.deltaPosition.x) / this.scaleFactor;
 
                 this.car.transform.localScale = temp;
 
-                float scaleZ = (
-                    (
-                    this.car.transform.localScale.z + (
-                    (
-                        touchZero.deltaPosition.x - touchOne.deltaPosition.x
-                    ) / this.scaleFactor)
-                    )
-                );
                 temp = this.car.transform.localScale;
-                temp.z = scaleZ;
+                temp.z += (touchZero.deltaPosition.x - touchOne.deltaPosition.x) / this.scaleFactor;
 
                 this.car.transform.localScale = temp;
 
@@ -121,51 +67,39 @@ public partial class pinchzoomAR : MonoBehaviour
 
             if (!(this.transform.localScale.x < this.maxZoom))
             {
-                float temp = this.maxZoom;
                 var copyOfCarTransformLocalScale = this.car.transform.localScale;
-                copyOfCarTransformLocalScale.x = temp;
-                Vector3 vec = copyOfCarTransformLocalScale;
-                this.car.transform.localScale = vec;
+                copyOfCarTransformLocalScale.x = this.maxZoom;
+                this.car.transform.localScale = copyOfCarTransformLocalScale;
             }
             if (!(this.transform.localScale.y < this.maxZoom))
             {
-                float temp = this.maxZoom;
                 var copyOfCarTransformLocalScale = this.car.transform.localScale;
-                copyOfCarTransformLocalScale.y = temp;
-                Vector3 vec = copyOfCarTransformLocalScale;
-                this.car.transform.localScale = vec;
+                copyOfCarTransformLocalScale.y = this.maxZoom;
+                this.car.transform.localScale = copyOfCarTransformLocalScale;
             }
             if (!(this.transform.localScale.z < this.maxZoom))
             {
-                float temp = this.maxZoom;
                 var copyOfCarTransformLocalScale = this.car.transform.localScale;
-                copyOfCarTransformLocalScale.z = temp;
-                Vector3 vec = copyOfCarTransformLocalScale;
-                this.car.transform.localScale = vec;
+                copyOfCarTransformLocalScale.z = this.maxZoom;
+                this.car.transform.localScale = copyOfCarTransformLocalScale;
             }
             if (!(this.transform.localScale.x > 25))
             {
-                int use = 25;
                 var copyOfCarTransformLocalScale = this.car.transform.localScale;
-                copyOfCarTransformLocalScale.x = use;
-                Vector3 vec = copyOfCarTransformLocalScale;
-                this.car.transform.localScale = vec;
+                copyOfCarTransformLocalScale.x = 25;
+                this.car.transform.localScale = copyOfCarTransformLocalScale;
             }
             if (!(this.transform.localScale.y > 25))
             {
-                int use = 25;
                 var copyOfCarTransformLocalScale = this.car.transform.localScale;
-                copyOfCarTransformLocalScale.y = use;
-                Vector3 vec = copyOfCarTransformLocalScale;
-                this.car.transform.localScale = vec;
+                copyOfCarTransformLocalScale.y = 25;
+                this.car.transform.localScale = copyOfCarTransformLocalScale;
             }
             if (!(this.transform.localScale.z > 25))
             {
-                int use = 25;
                 var copyOfCarTransformLocalScale = this.car.transform.localScale;
-                copyOfCarTransformLocalScale.z = use;
-                Vector3 vec = copyOfCarTransformLocalScale;
-                this.car.transform.localScale = vec;
+                copyOfCarTransformLocalScale.z = 25;
+                this.car.transform.localScale = copyOfCarTransformLocalScale;
             }
         }
     
