@@ -15,7 +15,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
         EquaAdjKnob = Resources.Load("Textures/Ipad/Equalizer/TM_Equlizr_AdjKnob") as Texture2D;
         EquaAdjKnobHorizental = Resources.Load("Textures/Ipad/Equalizer/TM_Equlizr_HorizontalAdjbaseplate") as Texture2D;
 
-        CommonFunctionJAFandJMA();
+        CommonEqualizerMenu();
 	
         GUI.DrawTexture(new Rect(573, Screen.height / 1.4235f, 216, 52), EquaAdjKnobHorizental);
         GUI.Label(new Rect(620, Screen.height / 1.4185f, 120, 50), SoundModeString, StationCodeStyle);
@@ -604,7 +604,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
             Blackbool = false;
             Orangebool = false;
 
-            Userdeniedbool = false;
+            Userdefinedbool = false;
 
 
         }

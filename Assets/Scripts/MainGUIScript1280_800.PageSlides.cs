@@ -272,7 +272,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour {
 	//Audio JAZZ Menu
 	void JazzMenuAudio(){
 		// Common Function for JAZZ_AUDIO_FRQ and JAZZ_MENU
-		CommonFunctionJAFandJMA ();			
+		CommonEqualizerMenu ();			
 		// Audio Balance 
 		GUI.DrawTexture (new Rect (568,Screen.height/2.174f,208,188), EquaBalanceTexture);
 		
@@ -309,7 +309,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour {
 		}		
 	}
 	// Common Function for JAZZ_AUDIO_FRQ and JAZZ_MENU
-	void CommonFunctionJAFandJMA (){		
+	void CommonEqualizerMenu (){		
 		// Effect
 		GUI.DrawTexture(new Rect(0,0,Screen.width,Screen.height), EquaBasePlate);
 		// relative to showing the value of audio and fm

@@ -8,7 +8,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour {
 	void SettingsMenu(){
 		
 		
-		BlothtoothPlate = Resources.Load ("Textures/Ipad/Settings/TM_Setting_BluetothPlate"	 ) as Texture2D;
+		BluetoothPlate = Resources.Load ("Textures/Ipad/Settings/TM_Setting_BluetothPlate"	 ) as Texture2D;
 		LanguagePlate = Resources.Load ("Textures/Ipad/Settings/TM_Setting_LanguagePlate"	 ) as Texture2D;
 		SoundPlate = Resources.Load ("Textures/Ipad/Settings/TM_Setting_SoundPlate"	 ) as Texture2D;
 		TimePlate= Resources.Load ("Textures/Ipad/Settings/TM_Setting_TimePlate"	 ) as Texture2D;
@@ -40,7 +40,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour {
 			if(Orangebool == true){
 				GUI.DrawTexture(new Rect(252.5f,Screen.height/4.372f,888,Screen.height/1.581f), OrangeBGTexture);
 			}
-			if(Userdeniedbool == true){
+			if(Userdefinedbool == true){
 				GUI.DrawTexture(new Rect(252.5f,Screen.height/4.372f,888,Screen.height/1.581f), UserdefinedBGTexture);
 			}
 			GUI.DrawTexture(new Rect(259f,Screen.height/4.34782f,876,Screen.height / 1.5841f), General_WallpaperPlate);	
@@ -78,32 +78,32 @@ public partial class MainGUIScript1280_800 : MonoBehaviour {
 				if(	GUI.Button  (new Rect(15	    ,5  + butvalue,200,40), string.Empty,GUIStyle.none)){
 					settingWall_bool = false;walloption = false;SelectBg = "Blue Metallic";
 					Redbool = false;Greenbool = false;Blackbool = false;
-					Orangebool = false;Userdeniedbool = false;
+					Orangebool = false;Userdefinedbool = false;
 				}
 				if(	GUI.Button  (new Rect  (15       ,55 + butvalue,200,40), string.Empty,GUIStyle.none)){
 					settingWall_bool = false;walloption = false;SelectBg = "Black Metallic";
 					Redbool = false;Greenbool = false;Blackbool = true;
-					Orangebool = false;Userdeniedbool = false;
+					Orangebool = false;Userdefinedbool = false;
 				}
 				if(	GUI.Button  (new Rect  (15	    ,105  + butvalue,200,40), string.Empty,GUIStyle.none)){
 					settingWall_bool = false;walloption = false;SelectBg = "Red Metallic";
 					Redbool = true;Greenbool = false;Blackbool = false;
-					Orangebool = false;Userdeniedbool = false;
+					Orangebool = false;Userdefinedbool = false;
 				}
 				if(	GUI.Button  (new Rect  (15	    ,155  + butvalue,200,40), string.Empty,GUIStyle.none)){
 					settingWall_bool = false;walloption = false;SelectBg = "Green Metallic";
 					Redbool = false;Greenbool = true;Blackbool = false;
-					Orangebool = false;Userdeniedbool = false;
+					Orangebool = false;Userdefinedbool = false;
 				}
 				if(	GUI.Button  (new Rect  (15	    ,205  + butvalue,200,40), string.Empty,GUIStyle.none)){
 					settingWall_bool = false;walloption = false;SelectBg = "Orange Metallic";
 					Redbool = false;Greenbool = false;Blackbool = false;
-					Orangebool = true;Userdeniedbool = false;
+					Orangebool = true;Userdefinedbool = false;
 				}
 				if(	GUI.Button  (new Rect  (15	    ,255  + butvalue,200,40), string.Empty,GUIStyle.none)){
 					settingWall_bool = false;walloption = false;SelectBg = "User Defined";
 					Redbool = false;Greenbool = false;Blackbool = false;
-					Orangebool = false;Userdeniedbool = true;
+					Orangebool = false;Userdefinedbool = true;
 				}
 				GUI.EndGroup();
 			}
@@ -114,7 +114,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour {
 		} else if (LanguageBool==true) {
 			GUI.DrawTexture (new Rect (259f ,Screen.height/4.34782f,876,Screen.height / 1.5841f), LanguagePlate);
 		} else if (BlueBool==true) {
-			GUI.DrawTexture (new Rect (259f ,Screen.height/4.34782f,876,Screen.height / 1.5841f), BlothtoothPlate);
+			GUI.DrawTexture (new Rect (259f ,Screen.height/4.34782f,876,Screen.height / 1.5841f), BluetoothPlate);
 		} else if (VideoBool==true) {
 			GUI.DrawTexture (new Rect (259f ,Screen.height/4.34782f,876,Screen.height / 1.5841f), VideoPlate);
 		} else if (VolumeBool==true) {
@@ -173,7 +173,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour {
 			VideoBool = false;VolumeBool = false;
 			settingwall_uparrow = 0f;settingwall_Downarrow = 0f;settingWall_bool = false;butvalue = 0;
 			Redbool = false;Greenbool = false;Blackbool = false;
-			Orangebool = false;Userdeniedbool = false;
+			Orangebool = false;Userdefinedbool = false;
 			SelectBg = "Blue Metallic";
 		}
 		//*************To loaded Level

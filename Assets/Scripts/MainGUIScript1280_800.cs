@@ -109,7 +109,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
     private Texture2D EquaBasePlate;
     private Texture2D EquaTopPlate;
     private Texture2D EquaAdjKnobHorizental;
-    private Texture2D BlothtoothPlate;
+    private Texture2D BluetoothPlate;
     private Texture2D LanguagePlate;
     private Texture2D SoundPlate;
     private Texture2D TimePlate;
@@ -191,7 +191,7 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
     private bool Redbool;
     private bool Greenbool;
     private bool Orangebool;
-    private bool Userdeniedbool;
+    private bool Userdefinedbool;
     private int butvalue;
 
     public MainGUIScript1280_800 ()

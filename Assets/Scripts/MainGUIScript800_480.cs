@@ -192,7 +192,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     public GUIStyle ResetStyle;
 
-    private Texture2D BlothtoothPlate;
+    private Texture2D BluetoothPlate;
 
     private Texture2D LanguagePlate;
 
@@ -322,7 +322,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     private bool Orangebool;
 
-    private bool Userdeniedbool;
+    private bool Userdefinedbool;
 
     private bool settingWall_bool;
 
@@ -1576,7 +1576,7 @@ public class MainGUIScript800_480 : MonoBehaviour
             this.Greenbool = false;
             this.Blackbool = false;
             this.Orangebool = false;
-            this.Userdeniedbool = false;
+            this.Userdefinedbool = false;
         }
         if (GUI.Button(new Rect(190f, 240f, 125f, 125f), string.Empty, this.RadioButStyle))
         {
@@ -2802,7 +2802,7 @@ public class MainGUIScript800_480 : MonoBehaviour
 
     private void SettingsMenu()
     {
-        this.BlothtoothPlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_BluetothPlate") as Texture2D);
+        this.BluetoothPlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_BluetothPlate") as Texture2D);
         this.LanguagePlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_LanguagePlate") as Texture2D);
         this.SoundPlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_SoundPlate") as Texture2D);
         this.TimePlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_TimePlate") as Texture2D);
@@ -2836,7 +2836,7 @@ public class MainGUIScript800_480 : MonoBehaviour
             {
                 GUI.DrawTexture(new Rect(157f, 109f, 556f, 305f), this.OrangeBGTexture);
             }
-            if (this.Userdeniedbool)
+            if (this.Userdefinedbool)
             {
                 GUI.DrawTexture(new Rect(157f, 109f, 556f, 305f), this.UserdefinedBGTexture);
             }
@@ -2882,7 +2882,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                     this.Greenbool = false;
                     this.Blackbool = false;
                     this.Orangebool = false;
-                    this.Userdeniedbool = false;
+                    this.Userdefinedbool = false;
                 }
                 if (GUI.Button(new Rect(15f, 55 + this.butvalue, 200f, 40f), string.Empty, GUIStyle.none))
                 {
@@ -2893,7 +2893,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                     this.Greenbool = false;
                     this.Blackbool = true;
                     this.Orangebool = false;
-                    this.Userdeniedbool = false;
+                    this.Userdefinedbool = false;
                 }
                 if (GUI.Button(new Rect(15f, 105 + this.butvalue, 200f, 40f), string.Empty, GUIStyle.none))
                 {
@@ -2904,7 +2904,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                     this.Greenbool = false;
                     this.Blackbool = false;
                     this.Orangebool = false;
-                    this.Userdeniedbool = false;
+                    this.Userdefinedbool = false;
                 }
                 if (GUI.Button(new Rect(15f, 155 + this.butvalue, 200f, 40f), string.Empty, GUIStyle.none))
                 {
@@ -2915,7 +2915,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                     this.Greenbool = true;
                     this.Blackbool = false;
                     this.Orangebool = false;
-                    this.Userdeniedbool = false;
+                    this.Userdefinedbool = false;
                 }
                 if (GUI.Button(new Rect(15f, 205 + this.butvalue, 200f, 40f), string.Empty, GUIStyle.none))
                 {
@@ -2926,7 +2926,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                     this.Greenbool = false;
                     this.Blackbool = false;
                     this.Orangebool = true;
-                    this.Userdeniedbool = false;
+                    this.Userdefinedbool = false;
                 }
                 if (GUI.Button(new Rect(15f, 255 + this.butvalue, 200f, 40f), string.Empty, GUIStyle.none))
                 {
@@ -2937,7 +2937,7 @@ public class MainGUIScript800_480 : MonoBehaviour
                     this.Greenbool = false;
                     this.Blackbool = false;
                     this.Orangebool = false;
-                    this.Userdeniedbool = true;
+                    this.Userdefinedbool = true;
                 }
                 GUI.EndGroup();
             }
@@ -2956,7 +2956,7 @@ public class MainGUIScript800_480 : MonoBehaviour
         }
         else if (this.BlueBool)
         {
-            GUI.DrawTexture(new Rect(167f, 110f, 536f, 305f), this.BlothtoothPlate);
+            GUI.DrawTexture(new Rect(167f, 110f, 536f, 305f), this.BluetoothPlate);
         }
         else if (this.VideoBool)
         {
@@ -3083,7 +3083,7 @@ public class MainGUIScript800_480 : MonoBehaviour
             this.Greenbool = false;
             this.Blackbool = false;
             this.Orangebool = false;
-            this.Userdeniedbool = false;
+            this.Userdefinedbool = false;
             this.SelectBg = "Blue Metallic";
         }
         if (GUI.Button(new Rect(684f, 430f, 49f, 49f), string.Empty, this.ClosePopUpStyle))

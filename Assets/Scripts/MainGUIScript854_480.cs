@@ -217,7 +217,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 
 	private Texture2D EquaAdjKnobHorizental;
 
-	private Texture2D BlothtoothPlate;
+	private Texture2D BluetoothPlate;
 
 	private Texture2D LanguagePlate;
 
@@ -379,7 +379,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 
 	private bool Orangebool;
 
-	private bool Userdeniedbool;
+	private bool Userdefinedbool;
 
 	private int butvalue;
 
@@ -1534,7 +1534,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 			Greenbool = false;
 			Blackbool = false;
 			Orangebool = false;
-			Userdeniedbool = false;
+			Userdefinedbool = false;
 		}
 		if (GUI.Button(new Rect(210f, 240f, 125f, 125f), string.Empty, RadioButStyle))
 		{
@@ -2760,7 +2760,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 
 	private void SettingsMenu()
 	{
-		BlothtoothPlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_BluetothPlate") as Texture2D);
+		BluetoothPlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_BluetothPlate") as Texture2D);
 		LanguagePlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_LanguagePlate") as Texture2D);
 		SoundPlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_SoundPlate") as Texture2D);
 		TimePlate = (Resources.Load("Textures/Ipad/Settings/TM_Setting_TimePlate") as Texture2D);
@@ -2794,7 +2794,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 			{
 				GUI.DrawTexture(new Rect(169f, 110f, 592f, 305f), OrangeBGTexture);
 			}
-			if (Userdeniedbool)
+			if (Userdefinedbool)
 			{
 				GUI.DrawTexture(new Rect(169f, 110f, 592f, 305f), UserdefinedBGTexture);
 			}
@@ -2840,7 +2840,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 					Greenbool = false;
 					Blackbool = false;
 					Orangebool = false;
-					Userdeniedbool = false;
+					Userdefinedbool = false;
 				}
 				if (GUI.Button(new Rect(15f, 55 + butvalue, 200f, 40f), string.Empty, GUIStyle.none))
 				{
@@ -2851,7 +2851,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 					Greenbool = false;
 					Blackbool = true;
 					Orangebool = false;
-					Userdeniedbool = false;
+					Userdefinedbool = false;
 				}
 				if (GUI.Button(new Rect(15f, 105 + butvalue, 200f, 40f), string.Empty, GUIStyle.none))
 				{
@@ -2862,7 +2862,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 					Greenbool = false;
 					Blackbool = false;
 					Orangebool = false;
-					Userdeniedbool = false;
+					Userdefinedbool = false;
 				}
 				if (GUI.Button(new Rect(15f, 155 + butvalue, 200f, 40f), string.Empty, GUIStyle.none))
 				{
@@ -2873,7 +2873,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 					Greenbool = true;
 					Blackbool = false;
 					Orangebool = false;
-					Userdeniedbool = false;
+					Userdefinedbool = false;
 				}
 				if (GUI.Button(new Rect(15f, 205 + butvalue, 200f, 40f), string.Empty, GUIStyle.none))
 				{
@@ -2884,7 +2884,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 					Greenbool = false;
 					Blackbool = false;
 					Orangebool = true;
-					Userdeniedbool = false;
+					Userdefinedbool = false;
 				}
 				if (GUI.Button(new Rect(15f, 255 + butvalue, 200f, 40f), string.Empty, GUIStyle.none))
 				{
@@ -2895,7 +2895,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 					Greenbool = false;
 					Blackbool = false;
 					Orangebool = false;
-					Userdeniedbool = true;
+					Userdefinedbool = true;
 				}
 				GUI.EndGroup();
 			}
@@ -2914,7 +2914,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 		}
 		else if (BlueBool)
 		{
-			GUI.DrawTexture(new Rect(180f, 110f, 565f, 305f), BlothtoothPlate);
+			GUI.DrawTexture(new Rect(180f, 110f, 565f, 305f), BluetoothPlate);
 		}
 		else if (VideoBool)
 		{
@@ -3041,7 +3041,7 @@ public class MainGUIScript854_480 : MonoBehaviour
 			Greenbool = false;
 			Blackbool = false;
 			Orangebool = false;
-			Userdeniedbool = false;
+			Userdefinedbool = false;
 			SelectBg = "Blue Metallic";
 		}
 		if (GUI.Button(new Rect(740f, 420f, 59f, 59f), string.Empty, ClosePopUpStyle))

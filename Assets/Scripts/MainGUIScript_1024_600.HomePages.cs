@@ -44,7 +44,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour {
 			Greenbool = false;
 			Blackbool = false;
 			Orangebool = false;
-			Userdeniedbool =false;
+			Userdefinedbool =false;
 		}
 
 		if(GUI.Button(new Rect(200, Screen.height/2.18f, 161, 161), "", RadioButStyle)) //Change Page

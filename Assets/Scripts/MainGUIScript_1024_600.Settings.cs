@@ -8,7 +8,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour {
 	private void SettingsMenu()
 	{
 		
-			BlothtoothPlate = Resources.Load("Textures/Ipad/Settings/TM_Setting_BluetothPlate") as Texture2D;
+			BluetoothPlate = Resources.Load("Textures/Ipad/Settings/TM_Setting_BluetothPlate") as Texture2D;
 			LanguagePlate = Resources.Load("Textures/Ipad/Settings/TM_Setting_LanguagePlate") as Texture2D;
 			SoundPlate = Resources.Load("Textures/Ipad/Settings/TM_Setting_SoundPlate") as Texture2D;
 			TimePlate = Resources.Load("Textures/Ipad/Settings/TM_Setting_TimePlate") as Texture2D;
@@ -39,7 +39,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour {
 				if (Orangebool)
 					GUI.DrawTexture(new Rect(202, Screen.height / 4.38f, 711, Screen.height / 1.58311f), OrangeBGTexture);
 			
-				if (Userdeniedbool)
+				if (Userdefinedbool)
 					GUI.DrawTexture(new Rect(202, Screen.height / 4.38f, 711, Screen.height / 1.58311f), UserdefinedBGTexture);
 			
 				GUI.DrawTexture(new Rect(205, Screen.height / 4.2857f, 705, Screen.height / 1.60513f), General_WallpaperPlate);
@@ -90,7 +90,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour {
 							Greenbool = false;
 							Blackbool = false;
 							Orangebool = false;
-							Userdeniedbool = false;
+							Userdefinedbool = false;
 						}
 						
 						if (GUI.Button(new Rect(15, 55 + butvalue, 200, 40), string.Empty, GUIStyle.none)) {
@@ -101,7 +101,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour {
 							Greenbool = false;
 							Blackbool = true;
 							Orangebool = false;
-							Userdeniedbool = false;
+							Userdefinedbool = false;
 						}
 						
 						if (GUI.Button(new Rect(15, 105 + butvalue, 200, 40), string.Empty, GUIStyle.none)) {
@@ -112,7 +112,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour {
 							Greenbool = false;
 							Blackbool = false;
 							Orangebool = false;
-							Userdeniedbool = false;
+							Userdefinedbool = false;
 						}
 						
 						if (GUI.Button(new Rect(15, 155 + butvalue, 200, 40), string.Empty, GUIStyle.none)) {
@@ -123,7 +123,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour {
 							Greenbool = true;
 							Blackbool = false;
 							Orangebool = false;
-							Userdeniedbool = false;
+							Userdefinedbool = false;
 						}
 						
 						if (GUI.Button(new Rect(15, 205 + butvalue, 200, 40), string.Empty, GUIStyle.none)) {
@@ -134,7 +134,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour {
 							Greenbool = false;
 							Blackbool = false;
 							Orangebool = true;
-							Userdeniedbool = false;
+							Userdefinedbool = false;
 						}
 						
 						if (GUI.Button(new Rect(15, 255 + butvalue, 200, 40), string.Empty, GUIStyle.none)) {
@@ -145,7 +145,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour {
 							Greenbool = false;
 							Blackbool = false;
 							Orangebool = false;
-							Userdeniedbool = true;
+							Userdefinedbool = true;
 						} 
 					GUI.EndGroup();
 				}
@@ -160,7 +160,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour {
 			GUI.DrawTexture(new Rect(205, Screen.height / 4.2857f, 705, Screen.height / 1.60513f), LanguagePlate);
 		}
 		else if (BlueBool) { 
-			GUI.DrawTexture(new Rect(205, Screen.height / 4.2857f, 705, Screen.height / 1.60513f), BlothtoothPlate);
+			GUI.DrawTexture(new Rect(205, Screen.height / 4.2857f, 705, Screen.height / 1.60513f), BluetoothPlate);
 		}
 		else if (VideoBool) { 
 			GUI.DrawTexture(new Rect(205, Screen.height / 4.2857f, 705, Screen.height / 1.60513f), VideoPlate);
@@ -285,7 +285,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour {
 			Greenbool = false;
 			Blackbool = false;
 			Orangebool = false;
-			Userdeniedbool = false;
+			Userdefinedbool = false;
 			SelectBg = "Blue Metallic";
 		}
 		

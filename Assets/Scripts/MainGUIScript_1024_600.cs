@@ -243,7 +243,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 	private Texture2D EquaTopPlate;	
 	private Texture2D EquaAdjKnobHorizental;	
 
-	private Texture2D BlothtoothPlate;	
+	private Texture2D BluetoothPlate;	
 	private Texture2D LanguagePlate;	
 	private Texture2D SoundPlate;	
 	private Texture2D TimePlate;	
@@ -275,7 +275,7 @@ public partial class MainGUIScript_1024_600 : MonoBehaviour
 	bool Redbool = false;
 	bool Greenbool = false;
 	bool Orangebool = false;
-	bool Userdeniedbool = false;
+	bool Userdefinedbool = false;
 
 	// For Main Page Button //
 	private Texture2D PageBut2Texture;

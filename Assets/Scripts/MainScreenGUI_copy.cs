@@ -97,8 +97,8 @@ public class MainScreenGUI_copy : MonoBehaviour {
 	private bool boolSpecs;
 	private bool boolTouchPanel;
 		
-	private int j;
-	private int i;
+	private int helpPage;
+	private int specsPage;
 	
 	public Material bodyColor;
 	public Texture color1;
@@ -365,27 +365,27 @@ public class MainScreenGUI_copy : MonoBehaviour {
 					
 					GUI.Label (new Rect(mainScreenRect.width / 6, mainScreenRect.height / 6, 2*mainScreenRect.width / 3, 2*mainScreenRect.height / 3), string.Empty, helpLabelStyle);		
 			
-					if (j < helpPics.Length - 1) {
+					if (helpPage < helpPics.Length - 1) {
 						if (GUI.Button (new Rect(5 * mainScreenRect.width / 6-Screen.width/13.3f, 5 * mainScreenRect.height / 6-Screen.height/4.8f, Screen.width/20, Screen.height/12),btnNext, btnNextStyle)) {
-								if (j < helpPics.Length - 1) {
-										j++;
+								if (helpPage < helpPics.Length - 1) {
+										helpPage++;
 								}
-								helpLabelStyle.normal.background=(Texture2D)helpPics[j];
+								helpLabelStyle.normal.background=(Texture2D)helpPics[helpPage];
 						}
 					}
-					if (j > 0) {
+					if (helpPage > 0) {
 						if (GUI.Button (new Rect(5 * mainScreenRect.width / 6-Screen.width/13.3f, 5 * mainScreenRect.height / 6-Screen.height/8, Screen.width/20, Screen.height/12),btnPrev, btnPrevStyle)) {
-								if (j > 0) {
-										j--;
+								if (helpPage > 0) {
+										helpPage--;
 								}
-								helpLabelStyle.normal.background=(Texture2D)helpPics[j];
+								helpLabelStyle.normal.background=(Texture2D)helpPics[helpPage];
 						}
 					}
 			
 					if (GUI.Button (new Rect(5 * mainScreenRect.width / 6-Screen.width/13, mainScreenRect.height / 6+20, Screen.width/16, Screen.width/16), string.Empty, btnClose2Style)) {
 								helpLabelStyle.normal.background=(Texture2D)helpPics[0];
 								boolHelp = false;
-								j = 0;
+								helpPage = 0;
 			}
 
 		
@@ -465,27 +465,27 @@ public class MainScreenGUI_copy : MonoBehaviour {
 			
 					GUI.Label (new Rect(0, 0, mainScreenRect.width, mainScreenRect.height), string.Empty, specsLabelStyle);
 			
-					if (i > 0) {
+					if (specsPage > 0) {
 						if (GUI.Button (new Rect(12f * mainScreenRect.width / 13, mainScreenRect.height - Screen.height/4.5f, (Screen.width/15), (Screen.width/15)),btnUp, btnUpStyle)) {
-								if (i > 0) {
-										i--;
+								if (specsPage > 0) {
+										specsPage--;
 								}
-								specsLabelStyle.normal.background=(Texture2D)specsPics[i];
+								specsLabelStyle.normal.background=(Texture2D)specsPics[specsPage];
 						}
 					}
-					if (i < specsPics.Length - 1) {
+					if (specsPage < specsPics.Length - 1) {
 		
 						if (GUI.Button (new Rect(12f * mainScreenRect.width / 13, 8.5f * mainScreenRect.height / 10, (Screen.width/15), (Screen.width/15)),btnDown, btnDownStyle)) {
-								if (i < specsPics.Length - 1) {
-										i++;
+								if (specsPage < specsPics.Length - 1) {
+										specsPage++;
 								}
-								specsLabelStyle.normal.background=(Texture2D)specsPics[i];
+								specsLabelStyle.normal.background=(Texture2D)specsPics[specsPage];
 						}
 					}
 					if (GUI.Button (new Rect(12f * mainScreenRect.width / 13, 0, (Screen.width/15), (Screen.width/15)), string.Empty, btnClose2Style)) {
 								specsLabelStyle.normal.background=(Texture2D)specsPics[0];
 								boolSpecs = false;
-								i = 0;
+								specsPage = 0;
 					}
 		}
 		else if (boolSafetyFrame) {
