@@ -196,328 +196,328 @@ public partial class MainGUIScript1280_800 : MonoBehaviour
 
     public MainGUIScript1280_800 ()
     {
-        this.guivalue = new Rect( 200f, 200f, 549f, 236f );
-        this.SelectBg = string.Empty;
+        guivalue = new Rect( 200f, 200f, 549f, 236f );
+        SelectBg = string.Empty;
     }
 
     private void BottomTimeBarMove ()
     {
-        if (this.TimeBarMove > 0f && this.menu2scenebool)
+        if (TimeBarMove > 0f && menu2scenebool)
         {
-            this.TimeBarMove -= 3f;
+            TimeBarMove -= 3f;
         }
-        if (this.TimeBarMove < 100f && !this.menu2scenebool)
+        if (TimeBarMove < 100f && !menu2scenebool)
         {
-            this.TimeBarMove += 3f;
+            TimeBarMove += 3f;
         }
     }
 
     private void ButXposMove ()
     {
-        if (this.ButXpos < 0f && this.ButXposbool)
+        if (ButXpos < 0f && ButXposbool)
         {
-            this.ButXpos += 3f;
+            ButXpos += 3f;
         }
-        if (this.ButXpos > -200f && !this.ButXposbool)
+        if (ButXpos > -200f && !ButXposbool)
         {
-            this.ButXpos -= 3f;
+            ButXpos -= 3f;
         }
     }
 
     private void ButXposMove_A1Move ()
     {
-        if (this.ButXpos_A1pos < 0f && this.ButXpos_A1posbool)
+        if (ButXpos_A1pos < 0f && ButXpos_A1posbool)
         {
-            this.ButXpos_A1pos += 3f;
+            ButXpos_A1pos += 3f;
         }
-        if (this.ButXpos_A1pos > -200f && !this.ButXpos_A1posbool)
+        if (ButXpos_A1pos > -200f && !ButXpos_A1posbool)
         {
-            this.ButXpos_A1pos -= 3f;
+            ButXpos_A1pos -= 3f;
         }
     }
 
     private void ButXposMove_A2Move ()
     {
-        if (this.ButXpos_A2pos > -200f && !this.ButXpos_A2posbool)
+        if (ButXpos_A2pos > -200f && !ButXpos_A2posbool)
         {
-            this.ButXpos_A2pos -= 3f;
+            ButXpos_A2pos -= 3f;
         }
     }
 
     private void ButXposMove_A3Move ()
     {
-        if (this.ButXpos_A3pos < 200f && !this.ButXpos_A3posbool)
+        if (ButXpos_A3pos < 200f && !ButXpos_A3posbool)
         {
-            this.ButXpos_A3pos += 3f;
+            ButXpos_A3pos += 3f;
         }
-        if (this.ButXpos_A3pos > 0f && this.ButXpos_A3posbool)
+        if (ButXpos_A3pos > 0f && ButXpos_A3posbool)
         {
-            this.ButXpos_A3pos -= 3f;
+            ButXpos_A3pos -= 3f;
         }
     }
 
     private void ButXposMove_A4Move ()
     {
-        if (this.ButXpos_A4pos < 200f && !this.ButXpos_A4posbool)
+        if (ButXpos_A4pos < 200f && !ButXpos_A4posbool)
         {
-            this.ButXpos_A4pos += 3f;
+            ButXpos_A4pos += 3f;
         }
-        if (this.ButXpos_A4pos > 0f && this.ButXpos_A4posbool)
+        if (ButXpos_A4pos > 0f && ButXpos_A4posbool)
         {
-            this.ButXpos_A4pos -= 3f;
+            ButXpos_A4pos -= 3f;
         }
     }
 
     private void BottomTimeBarMove_1 ()
     {
-        if (this.TimeBarMove_1 > 0f && this.menu2scenebool_1)
+        if (TimeBarMove_1 > 0f && menu2scenebool_1)
         {
-            this.TimeBarMove_1 -= 3f;
+            TimeBarMove_1 -= 3f;
         }
-        if (this.TimeBarMove_1 < 100f && !this.menu2scenebool_1)
+        if (TimeBarMove_1 < 100f && !menu2scenebool_1)
         {
-            this.TimeBarMove_1 += 3f;
+            TimeBarMove_1 += 3f;
         }
     }
 
     private void ButXposMove_1 ()
     {
-        if (this.ButXpos_1 < 0f && this.ButXposbool_1)
+        if (ButXpos_1 < 0f && ButXposbool_1)
         {
-            this.ButXpos_1 += 3f;
+            ButXpos_1 += 3f;
         }
-        if (this.ButXpos_1 > -200f && !this.ButXposbool_1)
+        if (ButXpos_1 > -200f && !ButXposbool_1)
         {
-            this.ButXpos_1 -= 3f;
+            ButXpos_1 -= 3f;
         }
     }
 
     private void ButXposMove_A1Move_1 ()
     {
-        if (this.ButXpos_A1pos_1 < 0f && this.ButXpos_A1posbool_1)
+        if (ButXpos_A1pos_1 < 0f && ButXpos_A1posbool_1)
         {
-            this.ButXpos_A1pos_1 += 3f;
+            ButXpos_A1pos_1 += 3f;
         }
-        if (this.ButXpos_A1pos_1 > -200f && !this.ButXpos_A1posbool_1)
+        if (ButXpos_A1pos_1 > -200f && !ButXpos_A1posbool_1)
         {
-            this.ButXpos_A1pos_1 -= 3f;
+            ButXpos_A1pos_1 -= 3f;
         }
     }
 
     private void ButXposMove_A2Move_1 ()
     {
-        if (this.ButXpos_A2pos_1 > -200f && !this.ButXpos_A2posbool_1)
+        if (ButXpos_A2pos_1 > -200f && !ButXpos_A2posbool_1)
         {
-            this.ButXpos_A2pos_1 -= 3f;
+            ButXpos_A2pos_1 -= 3f;
         }
-        if (this.ButXpos_A2pos_1 < 0f && this.ButXpos_A2posbool_1)
+        if (ButXpos_A2pos_1 < 0f && ButXpos_A2posbool_1)
         {
-            this.ButXpos_A2pos_1 += 3f;
+            ButXpos_A2pos_1 += 3f;
         }
     }
 
     private void ButXposMove_A3Move_1 ()
     {
-        if (this.ButXpos_A3pos_1 < 200f && !this.ButXpos_A3posbool_1)
+        if (ButXpos_A3pos_1 < 200f && !ButXpos_A3posbool_1)
         {
-            this.ButXpos_A3pos_1 += 3f;
+            ButXpos_A3pos_1 += 3f;
         }
-        if (this.ButXpos_A3pos_1 > 0f && this.ButXpos_A3posbool_1)
+        if (ButXpos_A3pos_1 > 0f && ButXpos_A3posbool_1)
         {
-            this.ButXpos_A3pos_1 -= 3f;
+            ButXpos_A3pos_1 -= 3f;
         }
     }
 
     private void ButXposMove_A4Move_1 ()
     {
-        if (this.ButXpos_A4pos_1 < 200f && !this.ButXpos_A4posbool_1)
+        if (ButXpos_A4pos_1 < 200f && !ButXpos_A4posbool_1)
         {
-            this.ButXpos_A4pos_1 += 3f;
+            ButXpos_A4pos_1 += 3f;
         }
-        if (this.ButXpos_A4pos_1 > 0f && this.ButXpos_A4posbool_1)
+        if (ButXpos_A4pos_1 > 0f && ButXpos_A4posbool_1)
         {
-            this.ButXpos_A4pos_1 -= 3f;
+            ButXpos_A4pos_1 -= 3f;
         }
     }
 
     private void ButYposMove ()
     {
-        if (this.ButYPos < 200f && !this.ButYposbool)
+        if (ButYPos < 200f && !ButYposbool)
         {
-            this.ButYPos += 3f;
+            ButYPos += 3f;
         }
-        if (this.ButYPos > 0f && this.ButYposbool)
+        if (ButYPos > 0f && ButYposbool)
         {
-            this.ButYPos -= 3f;
+            ButYPos -= 3f;
         }
     }
 
     private void ButYposMove_1 ()
     {
-        if (this.ButYPos_1 < 200f && !this.ButYposbool_1)
+        if (ButYPos_1 < 200f && !ButYposbool_1)
         {
-            this.ButYPos_1 += 3f;
+            ButYPos_1 += 3f;
         }
-        if (this.ButYPos_1 > 0f && this.ButYposbool_1)
+        if (ButYPos_1 > 0f && ButYposbool_1)
         {
-            this.ButYPos_1 -= 3f;
+            ButYPos_1 -= 3f;
         }
     }
 
     private void TestTimeCondition ()
     {
-        if (this.TestTime < 4f)
+        if (TestTime < 4f)
         {
-            this.TestTime += 1f;
+            TestTime += 1f;
         }
     }
 
     private void EffectOfScene2 ()
     {
-        GUI.DrawTexture( new Rect( 0f, 0f, Screen.width, Screen.height ), this.BasePlate );
-        if (GUI.Button( new Rect( 1152f, Screen.height / 1.1035f, 59f, 59f ), string.Empty, this.ClosePopUpStyle ))
+        GUI.DrawTexture( new Rect( 0f, 0f, Screen.width, Screen.height ), BasePlate );
+        if (GUI.Button( new Rect( 1152f, Screen.height / 1.1035f, 59f, 59f ), string.Empty, ClosePopUpStyle ))
         {
             Application.LoadLevel( PlayerPrefs.GetString( "loadedLevel" ) );
         }
         GUI.BeginGroup( new Rect( 252f, Screen.height / 4.37f, 890f, Screen.height / 1.578f ) );
-        if (!this.ButXposbool)
+        if (!ButXposbool)
         {
-            GUI.DrawTexture( new Rect( 10f + this.ButXpos, Screen.height / 26.6667f, Screen.width / 6.36f, Screen.width / 6.36f ), this.DiskButTexture );
-            GUI.DrawTexture( new Rect( 10f + this.ButXpos, Screen.height / 3.809f, Screen.width / 6.36f, Screen.width / 6.36f ), this.RadioButTexture );
-            if (this.ButXpos < -200f)
+            GUI.DrawTexture( new Rect( 10f + ButXpos, Screen.height / 26.6667f, Screen.width / 6.36f, Screen.width / 6.36f ), DiskButTexture );
+            GUI.DrawTexture( new Rect( 10f + ButXpos, Screen.height / 3.809f, Screen.width / 6.36f, Screen.width / 6.36f ), RadioButTexture );
+            if (ButXpos < -200f)
             {
-                this.ButXposbool = true;
+                ButXposbool = true;
             }
         }
-        if (this.ButXposbool)
+        if (ButXposbool)
         {
-            GUI.DrawTexture( new Rect( 10f + this.ButXpos, Screen.height / 26.6667f, Screen.width / 6.36f, Screen.width / 6.36f ), this.DiskButTexture );
-            if (this.ButXpos > 0f)
+            GUI.DrawTexture( new Rect( 10f + ButXpos, Screen.height / 26.6667f, Screen.width / 6.36f, Screen.width / 6.36f ), DiskButTexture );
+            if (ButXpos > 0f)
             {
-                this.ButXposbool = false;
+                ButXposbool = false;
             }
         }
-        if (!this.ButXpos_A1posbool)
+        if (!ButXpos_A1posbool)
         {
-            GUI.DrawTexture( new Rect( 236f + this.ButXpos_A1pos, (Screen.height / 26.6667f) + this.ButXpos_A1pos, Screen.width / 6.36f, Screen.width / 6.36f ), this.BluetoothButTexture );
-            if (this.ButXpos_A1pos < -200f)
+            GUI.DrawTexture( new Rect( 236f + ButXpos_A1pos, (Screen.height / 26.6667f) + ButXpos_A1pos, Screen.width / 6.36f, Screen.width / 6.36f ), BluetoothButTexture );
+            if (ButXpos_A1pos < -200f)
             {
-                this.ButXpos_A1posbool = true;
+                ButXpos_A1posbool = true;
             }
         }
-        if (this.ButXpos_A1posbool)
+        if (ButXpos_A1posbool)
         {
-            GUI.DrawTexture( new Rect( 236f + this.ButXpos_A1pos, (Screen.height / 26.6667f) + this.ButXpos_A1pos, Screen.width / 6.36f, Screen.width / 6.36f ), this.OFFButTexture );
-            if (this.ButXpos_A1pos > 0f)
+            GUI.DrawTexture( new Rect( 236f + ButXpos_A1pos, (Screen.height / 26.6667f) + ButXpos_A1pos, Screen.width / 6.36f, Screen.width / 6.36f ), OFFButTexture );
+            if (ButXpos_A1pos > 0f)
             {
-                this.ButXpos_A1posbool = false;
+                ButXpos_A1posbool = false;
             }
         }
-        if (!this.ButXpos_A2posbool)
+        if (!ButXpos_A2posbool)
         {
-            GUI.DrawTexture( new Rect( 236f + this.ButXpos_A2pos, (Screen.height / 3.809f) - this.ButXpos_A2pos, Screen.width / 6.36f, Screen.width / 6.36f ), this.AVButTexture );
-            if (this.ButXpos_A2pos < -200f)
+            GUI.DrawTexture( new Rect( 236f + ButXpos_A2pos, (Screen.height / 3.809f) - ButXpos_A2pos, Screen.width / 6.36f, Screen.width / 6.36f ), AVButTexture );
+            if (ButXpos_A2pos < -200f)
             {
-                this.ButXpos_A2posbool = true;
+                ButXpos_A2posbool = true;
             }
         }
-        if (!this.ButXpos_A3posbool)
+        if (!ButXpos_A3posbool)
         {
-            GUI.DrawTexture( new Rect( 460f + this.ButXpos_A3pos, (Screen.height / 20f) - this.ButXpos_A3pos, Screen.width / 6.36f, Screen.width / 6.36f ), this.SDBut2Texture );
-            if (this.ButXpos_A3pos > 200f)
+            GUI.DrawTexture( new Rect( 460f + ButXpos_A3pos, (Screen.height / 20f) - ButXpos_A3pos, Screen.width / 6.36f, Screen.width / 6.36f ), SDBut2Texture );
+            if (ButXpos_A3pos > 200f)
             {
-                this.ButXpos_A3posbool = true;
+                ButXpos_A3posbool = true;
             }
         }
-        if (this.ButXpos_A3posbool)
+        if (ButXpos_A3posbool)
         {
-            GUI.DrawTexture( new Rect( 460f + this.ButXpos_A3pos, (Screen.height / 20f) - this.ButXpos_A3pos, Screen.width / 6.36f, Screen.width / 6.36f ), this.USBBut2Texture );
-            if (this.ButXpos_A3pos < 0f)
+            GUI.DrawTexture( new Rect( 460f + ButXpos_A3pos, (Screen.height / 20f) - ButXpos_A3pos, Screen.width / 6.36f, Screen.width / 6.36f ), USBBut2Texture );
+            if (ButXpos_A3pos < 0f)
             {
-                this.ButXpos_A3posbool = false;
+                ButXpos_A3posbool = false;
             }
         }
-        if (!this.ButXpos_A4posbool)
+        if (!ButXpos_A4posbool)
         {
-            GUI.DrawTexture( new Rect( 460f + this.ButXpos_A4pos, (Screen.height / 3.809f) + this.ButXpos_A4pos, Screen.width / 6.36f, Screen.width / 6.36f ), this.NavButTexture );
-            if (this.ButXpos_A4pos > 200f)
+            GUI.DrawTexture( new Rect( 460f + ButXpos_A4pos, (Screen.height / 3.809f) + ButXpos_A4pos, Screen.width / 6.36f, Screen.width / 6.36f ), NavButTexture );
+            if (ButXpos_A4pos > 200f)
             {
-                this.ButXpos_A4posbool = true;
+                ButXpos_A4posbool = true;
             }
         }
-        if (this.ButXpos_A4posbool)
+        if (ButXpos_A4posbool)
         {
-            GUI.DrawTexture( new Rect( 460f + this.ButXpos_A4pos, (Screen.height / 3.63636f) + this.ButXpos_A4pos, Screen.width / 6.36f, Screen.width / 6.36f ), this.SDBut2Texture );
-            if (this.ButXpos_A4pos < 0f)
+            GUI.DrawTexture( new Rect( 460f + ButXpos_A4pos, (Screen.height / 3.63636f) + ButXpos_A4pos, Screen.width / 6.36f, Screen.width / 6.36f ), SDBut2Texture );
+            if (ButXpos_A4pos < 0f)
             {
-                this.ButXpos_A4posbool = false;
+                ButXpos_A4posbool = false;
             }
         }
-        if (!this.ButYposbool)
+        if (!ButYposbool)
         {
-            GUI.DrawTexture( new Rect( 680f + this.ButYPos, Screen.height / 26.6667f, Screen.width / 6.36f, Screen.width / 6.36f ), this.SettingsButTexture );
-            GUI.DrawTexture( new Rect( 680f + this.ButYPos, Screen.height / 4.2105f, Screen.width / 6.36f, Screen.width / 6.36f ), this.USBBut2Texture );
-            if (this.ButYPos > 200f)
+            GUI.DrawTexture( new Rect( 680f + ButYPos, Screen.height / 26.6667f, Screen.width / 6.36f, Screen.width / 6.36f ), SettingsButTexture );
+            GUI.DrawTexture( new Rect( 680f + ButYPos, Screen.height / 4.2105f, Screen.width / 6.36f, Screen.width / 6.36f ), USBBut2Texture );
+            if (ButYPos > 200f)
             {
-                this.ButYposbool = true;
+                ButYposbool = true;
             }
         }
-        if (this.ButYposbool)
+        if (ButYposbool)
         {
-            GUI.DrawTexture( new Rect( 680f + this.ButYPos, Screen.height / 20f, Screen.width / 6.36f, Screen.width / 6.36f ), this.AVButTexture );
-            if (this.ButYPos < 0f)
+            GUI.DrawTexture( new Rect( 680f + ButYPos, Screen.height / 20f, Screen.width / 6.36f, Screen.width / 6.36f ), AVButTexture );
+            if (ButYPos < 0f)
             {
-                this.ButYposbool = false;
+                ButYposbool = false;
             }
         }
-        if (this.TestTime == 3f)
+        if (TestTime == 3f)
         {
-            this.currentGUIMethod = this.SceneTwoMenu;
+            currentGUIMethod = SceneTwoMenu;
         }
         GUI.EndGroup();
         GUI.BeginGroup( new Rect( 252f, Screen.height / 1.32231f, 890f, Screen.height / 8.88889f ) );
-        if (!this.menu2scenebool)
+        if (!menu2scenebool)
         {
-            GUI.DrawTexture( new Rect( 13f, 0f + this.TimeBarMove, Screen.width / 7.3143f, Screen.height / 8.72728f ), this.PageBut2Texture );
-            GUI.DrawTexture( new Rect( 169f, 0f + this.TimeBarMove, Screen.width / 2.327272f, Screen.height / 8.72728f ), this.TimeBasePlate );
-            GUI.DrawTexture( new Rect( 705f, 0f + this.TimeBarMove, Screen.width / 7.3143f, Screen.height / 8.72728f ), this.EquButTexture );
+            GUI.DrawTexture( new Rect( 13f, 0f + TimeBarMove, Screen.width / 7.3143f, Screen.height / 8.72728f ), PageBut2Texture );
+            GUI.DrawTexture( new Rect( 169f, 0f + TimeBarMove, Screen.width / 2.327272f, Screen.height / 8.72728f ), TimeBasePlate );
+            GUI.DrawTexture( new Rect( 705f, 0f + TimeBarMove, Screen.width / 7.3143f, Screen.height / 8.72728f ), EquButTexture );
             if (DateTime.Now.Millisecond < 500)
             {
-                GUI.Label( new Rect( 608f, 10f + this.TimeBarMove, 10f, Screen.height / 15.36f ), ":", this.TimeStyle );
+                GUI.Label( new Rect( 608f, 10f + TimeBarMove, 10f, Screen.height / 15.36f ), ":", TimeStyle );
             }
-            GUI.Label( new Rect( 181f, (Screen.height / 80) + this.TimeBarMove, 80f, 50f ), this.MonthName, this.TimeStyle );
-            GUI.Label( new Rect( 270f, (Screen.height / 80) + this.TimeBarMove, 28f, Screen.height / 15.36f ), DateTime.Now.Day.ToString(), this.TimeStyle );
-            GUI.Label( new Rect( 301f, (Screen.height / 80) + this.TimeBarMove, 10f, Screen.height / 15.36f ), ",", this.TimeStyle );
-            GUI.Label( new Rect( 316f, (Screen.height / 80) + this.TimeBarMove, 80f, Screen.height / 15.36f ), DateTime.Now.Year.ToString(), this.TimeStyle );
-            GUI.Label( new Rect( 411f, (Screen.height / 80) + this.TimeBarMove, 140f, Screen.height / 15.36f ), DateTime.Now.DayOfWeek.ToString(), this.TimeStyle );
-            GUI.Label( new Rect( 576f, (Screen.height / 80) + this.TimeBarMove, 30f, Screen.height / 15.36f ), this.curHour.ToString( "00" ), this.TimeStyle );
-            GUI.Label( new Rect( 631f, (Screen.height / 80) + this.TimeBarMove, 30f, Screen.height / 15.36f ), DateTime.Now.Minute.ToString( "00" ), this.TimeStyle );
-            GUI.Label( new Rect( 664f, (Screen.height / 32) + this.TimeBarMove, 35f, 30f ), DateTime.Now.ToString( "tt" ), this.TimeAMStyle );
-            if (this.TimeBarMove > 100f)
+            GUI.Label( new Rect( 181f, (Screen.height / 80) + TimeBarMove, 80f, 50f ), MonthName, TimeStyle );
+            GUI.Label( new Rect( 270f, (Screen.height / 80) + TimeBarMove, 28f, Screen.height / 15.36f ), DateTime.Now.Day.ToString(), TimeStyle );
+            GUI.Label( new Rect( 301f, (Screen.height / 80) + TimeBarMove, 10f, Screen.height / 15.36f ), ",", TimeStyle );
+            GUI.Label( new Rect( 316f, (Screen.height / 80) + TimeBarMove, 80f, Screen.height / 15.36f ), DateTime.Now.Year.ToString(), TimeStyle );
+            GUI.Label( new Rect( 411f, (Screen.height / 80) + TimeBarMove, 140f, Screen.height / 15.36f ), DateTime.Now.DayOfWeek.ToString(), TimeStyle );
+            GUI.Label( new Rect( 576f, (Screen.height / 80) + TimeBarMove, 30f, Screen.height / 15.36f ), curHour.ToString( "00" ), TimeStyle );
+            GUI.Label( new Rect( 631f, (Screen.height / 80) + TimeBarMove, 30f, Screen.height / 15.36f ), DateTime.Now.Minute.ToString( "00" ), TimeStyle );
+            GUI.Label( new Rect( 664f, (Screen.height / 32) + TimeBarMove, 35f, 30f ), DateTime.Now.ToString( "tt" ), TimeAMStyle );
+            if (TimeBarMove > 100f)
             {
-                this.menu2scenebool = true;
+                menu2scenebool = true;
             }
         }
-        if (this.menu2scenebool)
+        if (menu2scenebool)
         {
-            GUI.DrawTexture( new Rect( 13f, 0f + this.TimeBarMove, Screen.width / 7.3143f, Screen.height / 8.72728f ), this.HomeButTexture );
-            GUI.DrawTexture( new Rect( 169f, 0f + this.TimeBarMove, Screen.width / 2.327272f, Screen.height / 8.72728f ), this.TimeBasePlate );
-            GUI.DrawTexture( new Rect( 705f, 0f + this.TimeBarMove, Screen.width / 7.3143f, Screen.height / 8.72728f ), this.EquButTexture );
+            GUI.DrawTexture( new Rect( 13f, 0f + TimeBarMove, Screen.width / 7.3143f, Screen.height / 8.72728f ), HomeButTexture );
+            GUI.DrawTexture( new Rect( 169f, 0f + TimeBarMove, Screen.width / 2.327272f, Screen.height / 8.72728f ), TimeBasePlate );
+            GUI.DrawTexture( new Rect( 705f, 0f + TimeBarMove, Screen.width / 7.3143f, Screen.height / 8.72728f ), EquButTexture );
             if (DateTime.Now.Millisecond < 500)
             {
-                GUI.Label( new Rect( 608f, 10f + this.TimeBarMove, 10f, Screen.height / 15.36f ), ":", this.TimeStyle );
+                GUI.Label( new Rect( 608f, 10f + TimeBarMove, 10f, Screen.height / 15.36f ), ":", TimeStyle );
             }
-            GUI.Label( new Rect( 181f, (Screen.height / 80) + this.TimeBarMove, 80f, 50f ), this.MonthName, this.TimeStyle );
-            GUI.Label( new Rect( 270f, (Screen.height / 80) + this.TimeBarMove, 28f, Screen.height / 15.36f ), DateTime.Now.Day.ToString(), this.TimeStyle );
-            GUI.Label( new Rect( 301f, (Screen.height / 80) + this.TimeBarMove, 10f, Screen.height / 15.36f ), ",", this.TimeStyle );
-            GUI.Label( new Rect( 316f, (Screen.height / 80) + this.TimeBarMove, 80f, Screen.height / 15.36f ), DateTime.Now.Year.ToString(), this.TimeStyle );
-            GUI.Label( new Rect( 411f, (Screen.height / 80) + this.TimeBarMove, 140f, Screen.height / 15.36f ), DateTime.Now.DayOfWeek.ToString(), this.TimeStyle );
-            GUI.Label( new Rect( 576f, (Screen.height / 80) + this.TimeBarMove, 30f, Screen.height / 15.36f ), this.curHour.ToString( "00" ), this.TimeStyle );
-            GUI.Label( new Rect( 631f, (Screen.height / 80) + this.TimeBarMove, 30f, Screen.height / 15.36f ), DateTime.Now.Minute.ToString( "00" ), this.TimeStyle );
-            GUI.Label( new Rect( 664f, (Screen.height / 32) + this.TimeBarMove, 35f, 30f ), DateTime.Now.ToString( "tt" ), this.TimeAMStyle );
-            if (this.TimeBarMove < 0f)
+            GUI.Label( new Rect( 181f, (Screen.height / 80) + TimeBarMove, 80f, 50f ), MonthName, TimeStyle );
+            GUI.Label( new Rect( 270f, (Screen.height / 80) + TimeBarMove, 28f, Screen.height / 15.36f ), DateTime.Now.Day.ToString(), TimeStyle );
+            GUI.Label( new Rect( 301f, (Screen.height / 80) + TimeBarMove, 10f, Screen.height / 15.36f ), ",", TimeStyle );
+            GUI.Label( new Rect( 316f, (Screen.height / 80) + TimeBarMove, 80f, Screen.height / 15.36f ), DateTime.Now.Year.ToString(), TimeStyle );
+            GUI.Label( new Rect( 411f, (Screen.height / 80) + TimeBarMove, 140f, Screen.height / 15.36f ), DateTime.Now.DayOfWeek.ToString(), TimeStyle );
+            GUI.Label( new Rect( 576f, (Screen.height / 80) + TimeBarMove, 30f, Screen.height / 15.36f ), curHour.ToString( "00" ), TimeStyle );
+            GUI.Label( new Rect( 631f, (Screen.height / 80) + TimeBarMove, 30f, Screen.height / 15.36f ), DateTime.Now.Minute.ToString( "00" ), TimeStyle );
+            GUI.Label( new Rect( 664f, (Screen.height / 32) + TimeBarMove, 35f, 30f ), DateTime.Now.ToString( "tt" ), TimeAMStyle );
+            if (TimeBarMove < 0f)
             {
-                this.menu2scenebool = false;
+                menu2scenebool = false;
             }
         }
         GUI.EndGroup();
