@@ -32,17 +32,8 @@ public class pinchzoomAR : MonoBehaviour
             {
                 var temp = this.car.transform.localScale;
                 temp.x -= (touchZero.deltaPosition.x - touchOne.deltaPosition.x) / this.scaleFactor;
-
-                this.car.transform.localScale = temp;
-
-                temp = this.car.transform.localScale;
                 temp.y -= (touchZero.deltaPosition.x - touchOne.deltaPosition.x) / this.scaleFactor;
-
-                this.car.transform.localScale = temp;
-
-                temp = this.car.transform.localScale;
                 temp.z -= (touchZero.deltaPosition.x - touchOne.deltaPosition.x) / this.scaleFactor;
-
                 this.car.transform.localScale = temp;
 
             }
@@ -50,17 +41,8 @@ public class pinchzoomAR : MonoBehaviour
             {
                 var temp = this.car.transform.localScale;
                 temp.x += (touchZero.deltaPosition.x - touchOne.deltaPosition.x) / this.scaleFactor;
-
-                this.car.transform.localScale = temp;
-
-                temp = this.car.transform.localScale;
                 temp.y += (touchZero.deltaPosition.x - touchOne.deltaPosition.x) / this.scaleFactor;
-
-                this.car.transform.localScale = temp;
-
-                temp = this.car.transform.localScale;
                 temp.z += (touchZero.deltaPosition.x - touchOne.deltaPosition.x) / this.scaleFactor;
-
                 this.car.transform.localScale = temp;
 
             }
